@@ -1,0 +1,80 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.IO.Ports;
+using System.Text;
+using System.Windows.Forms;
+
+namespace JalviRio
+{
+    public partial class SchR1 : Form
+    {
+        SerialPort Com;
+        byte readByte;
+        string schdule = "";
+        private readonly UTF8Encoding encoding = new UTF8Encoding();
+        BackgroundWorker refresh;
+
+        private string readResponse()
+        {
+            byte readByte;
+            byte[] buffer = new byte[128];
+            byte[] rcv;
+            int bytes = 0;
+            try
+            {
+                while (true)
+                {
+                    readByte = (byte)Com.ReadByte();
+                    if (readByte == '\n')
+                        break;
+                    buffer[bytes] = readByte;
+                    bytes++;
+                }
+                rcv = new byte[bytes];
+                for (int j = 0; j < rcv.Length; j++)
+                {
+                    rcv[j] = buffer[j];
+                }
+                return encoding.GetString(rcv); ;
+            }
+            catch (TimeoutException)
+            {
+                Console.WriteLine("Timeout error!");
+                return "Timeout error";
+            }
+        }
+
+        public SchR1(SerialPort port, BackgroundWorker refr)
+        {
+            bool start = false;
+            string resp = "";
+            InitializeComponent();
+
+            Com = port;
+            refresh = refr;
+            Com.Write("@SCH 0\r");
+            while (true)
+            {
+                resp = readResponse();
+                if (resp.Contains("RELE 1"))
+                    start = true;
+                else
+                {
+                    if (start)
+                    {
+                        resp = resp.TrimEnd('\n').TrimEnd('\r');
+                        if (resp.Length == 112)
+                        {
+                            schdule = resp;
+                            ParseSchedule();
+                        }
+                        start = false;
+                    }
+                    if (resp.Contains("ready"))
+                        break;
+                }
+            };
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace JalviRio
+{
+    partial class SchR3
+    {
+        
+    }
+}

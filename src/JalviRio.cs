@@ -57,6 +57,9 @@ namespace JalviRio
 
         SchR1 mySchedR1 = null;
         SchR2 mySchedR2 = null;
+        SchR3 mySchedR3 = null;
+        SchR4 mySchedR4 = null;
+        Form4 myForm4 = null;
 
 
         FormModLat myLatForm = null;
@@ -553,6 +556,7 @@ namespace JalviRio
 
                         //Rido la visibilita' alla sezione contenente i "Modifica"
                         groupBox2.Visible = true;
+                        groupBox3.Visible = true;
                         labelPrimoMessaggio.Visible = false;
                     }
                 }
@@ -1135,6 +1139,7 @@ namespace JalviRio
 
                 this.refresh.CancelAsync();
             }
+            while (refreshRunning == true) ;
 
             if (mySchedR1 == null || mySchedR1.IsDisposed)
             {
@@ -1153,6 +1158,7 @@ namespace JalviRio
 
                 this.refresh.CancelAsync();
             }
+            while (refreshRunning == true) ;
 
             if (mySchedR2 == null || mySchedR2.IsDisposed)
             {
@@ -1162,6 +1168,73 @@ namespace JalviRio
 
             mySchedR2.Show();
             mySchedR2.Focus();
+        }
+
+        private void schedRel3_Click(object sender, EventArgs e)
+        {
+            if (this.refresh.WorkerSupportsCancellation == true)
+            {
+
+                this.refresh.CancelAsync();
+            }
+            while (refreshRunning == true) ;
+
+            if (mySchedR3 == null || mySchedR3.IsDisposed)
+            {
+
+                mySchedR3 = new SchR3(SerialPort,refresh);
+            }
+
+            mySchedR3.Show();
+            mySchedR3.Focus();
+        }
+
+        private void schedRel4_Click(object sender, EventArgs e)
+        {
+            if (this.refresh.WorkerSupportsCancellation == true)
+            {
+
+                this.refresh.CancelAsync();
+            }
+            while (refreshRunning == true) ;
+
+            if (mySchedR4 == null || mySchedR4.IsDisposed)
+            {
+
+                mySchedR4 = new SchR4(SerialPort,refresh);
+            }
+
+            mySchedR4.Show();
+            mySchedR4.Focus();
+        }
+
+        private void statoRel2_Click(object sender, EventArgs e)
+        {
+            if (this.refresh.WorkerSupportsCancellation == true)
+            {
+                this.refresh.CancelAsync();
+            }
+            while (refreshRunning == true) ;
+
+            if (myForm4 == null || myForm4.IsDisposed)
+            {
+                myForm4 = new Form4(SerialPort);
+                myForm4.FormClosed += new FormClosedEventHandler(Form4_Close);
+            }
+
+            myForm4.Show();
+            myForm4.Focus();
+        }
+
+        private void Form4_Close(object sender, FormClosedEventArgs e)
+        {
+            for (int i = 0; i < 20; i++)
+            {
+                if (!refresh.IsBusy) break;
+                Thread.Sleep(100);
+            }
+            if (!refresh.IsBusy)
+                refresh.RunWorkerAsync();
         }
         private void modLat_Click(object sender, EventArgs e)
         {

@@ -246,8 +246,6 @@ namespace JalviRio
         private System.Windows.Forms.Label label59;
         private System.Windows.Forms.Label label60;
         private System.Windows.Forms.Label label58;
-        private System.IO.Ports.SerialPort Com;
-        private System.ComponentModel.BackgroundWorker refresh;
 
         protected override void Dispose(bool disposing)
         {

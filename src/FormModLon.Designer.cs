@@ -1,0 +1,105 @@
+namespace JalviRio
+{
+    partial class FormModLon
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.SetLonVal = new System.Windows.Forms.TextBox();
+            this.SetLon = new System.Windows.Forms.Button();
+            this.Title = new System.Windows.Forms.Label();
+            this.Unit = new System.Windows.Forms.Label();
+            this.SuspendLayout();
+            // 
+            // SetLonVal
+            // 
+            this.SetLonVal.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SetLonVal.Location = new System.Drawing.Point(16, 50);
+            this.SetLonVal.Name = "SetLonVal";
+            this.SetLonVal.Size = new System.Drawing.Size(136, 29);
+            this.SetLonVal.TabIndex = 0;
+            this.SetLonVal.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this._KeyPress);
+            // 
+            // SetLon
+            // 
+            this.SetLon.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SetLon.ForeColor = System.Drawing.Color.Red;
+            this.SetLon.Location = new System.Drawing.Point(16, 98);
+            this.SetLon.Name = "SetLon";
+            this.SetLon.Size = new System.Drawing.Size(250, 35);
+            this.SetLon.TabIndex = 1;
+            this.SetLon.Text = "Configura Longitudine";
+            this.SetLon.UseVisualStyleBackColor = true;
+            this.SetLon.Click += new System.EventHandler(this.SetLon_Click);
+            // 
+            // Title
+            // 
+            this.Title.AutoSize = true;
+            this.Title.Font = new System.Drawing.Font("Arial", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Title.ForeColor = System.Drawing.Color.Blue;
+            this.Title.Location = new System.Drawing.Point(12, 9);
+            this.Title.Name = "Title";
+            this.Title.Size = new System.Drawing.Size(190, 22);
+            this.Title.TabIndex = 2;
+            this.Title.Text = "Longitudine in gradi decimali";
+            // 
+            // Unit
+            // 
+            this.Unit.AutoSize = true;
+            this.Unit.Font = new System.Drawing.Font("Arial", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Unit.ForeColor = System.Drawing.Color.Blue;
+            this.Unit.Location = new System.Drawing.Point(158, 57);
+            this.Unit.Name = "Unit";
+            this.Unit.Size = new System.Drawing.Size(48, 22);
+            this.Unit.TabIndex = 3;
+            this.Unit.Text = "°";
+            // 
+            // FormModLon
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(224)))), ((int)(((byte)(192)))));
+            this.ClientSize = new System.Drawing.Size(290, 160);
+            this.Controls.Add(this.SetLonVal);
+            this.Controls.Add(this.SetLon);
+            this.Controls.Add(this.Title);
+            this.Controls.Add(this.Unit);
+            this.Name = "FormModLon";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Modifica Longitudine";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormModLon_Close);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+        private System.Windows.Forms.TextBox SetLonVal;
+        private System.Windows.Forms.Button SetLon;
+        private System.Windows.Forms.Label Title;
+        private System.Windows.Forms.Label Unit;
+    }
+}

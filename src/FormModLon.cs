@@ -1,0 +1,64 @@
+using System;
+using System.IO.Ports;
+using System.Windows.Forms;
+using System.ComponentModel;
+
+namespace JalviRio
+{
+    public partial class FormModLon : Form
+    {
+        SerialPort Com;
+        BackgroundWorker refresh;
+
+        public FormModLon(SerialPort port, BackgroundWorker refr, String val, String title, String unit)
+        {
+            InitializeComponent();
+            SetLonVal.Text = val;
+            Title.Text = title;
+            Unit.Text = unit;
+            Com = port;
+            refresh = refr;
+        }
+
+        // Set configuration Packet
+        void SetLon_Click(object sender, EventArgs e)
+        {
+            if (SetLonVal.Text.Length > 0)
+            {
+                double v = Double.Parse(SetLonVal.Text.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
+                String ppp = "@lon " + (int)Math.Round(v * 1000000.0) + "\r";
+                Com.ReadTimeout = 1000;
+                Com.Write(ppp);
+                try
+                {
+                    while (true)
+                        Com.ReadByte();
+                }
+                catch (TimeoutException)
+                {
+                }
+                Com.ReadTimeout = 200;
+            }
+            Close();
+        }
+
+        void FormModLon_Close(object sender, EventArgs e)
+        {
+            for (int i = 0; i < 20; i++)
+            {
+                if (!refresh.IsBusy) break;
+                System.Threading.Thread.Sleep(100);
+            }
+            if (!refresh.IsBusy)
+                refresh.RunWorkerAsync();
+        }
+
+        void _KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == (char)13)
+            {
+                SetLon_Click(sender, e);
+            }
+        }
+    }
+}

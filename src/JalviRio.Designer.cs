@@ -485,9 +485,9 @@ namespace JalviRio
             // 
             // ModF2
             // 
-            this.ModF2.Location = new System.Drawing.Point(6, 19);
+            this.ModF2.Location = new System.Drawing.Point(7, 19);
             this.ModF2.Name = "ModF2";
-            this.ModF2.Size = new System.Drawing.Size(106, 23);
+            this.ModF2.Size = new System.Drawing.Size(142, 23);
             this.ModF2.TabIndex = 0;
             this.ModF2.Text = "Modifica F2";
             this.ModF2.UseVisualStyleBackColor = true;
@@ -495,9 +495,9 @@ namespace JalviRio
             // 
             // ModF3
             // 
-            this.ModF3.Location = new System.Drawing.Point(118, 19);
+            this.ModF3.Location = new System.Drawing.Point(155, 19);
             this.ModF3.Name = "ModF3";
-            this.ModF3.Size = new System.Drawing.Size(106, 23);
+            this.ModF3.Size = new System.Drawing.Size(142, 23);
             this.ModF3.TabIndex = 1;
             this.ModF3.Text = "Modifica F3";
             this.ModF3.UseVisualStyleBackColor = true;
@@ -505,119 +505,119 @@ namespace JalviRio
             // 
             // modLat
             // 
-            this.modLat.Location = new System.Drawing.Point(230, 19);
+            this.modLat.Location = new System.Drawing.Point(155, 77);
             this.modLat.Name = "modLat";
-            this.modLat.Size = new System.Drawing.Size(106, 23);
-            this.modLat.TabIndex = 2;
+            this.modLat.Size = new System.Drawing.Size(142, 23);
+            this.modLat.TabIndex = 7;
             this.modLat.Text = "Latitudine";
             this.modLat.UseVisualStyleBackColor = true;
             this.modLat.Click += new System.EventHandler(this.modLat_Click);
             // 
             // modLon
             // 
-            this.modLon.Location = new System.Drawing.Point(342, 19);
+            this.modLon.Location = new System.Drawing.Point(303, 77);
             this.modLon.Name = "modLon";
-            this.modLon.Size = new System.Drawing.Size(106, 23);
-            this.modLon.TabIndex = 3;
+            this.modLon.Size = new System.Drawing.Size(142, 23);
+            this.modLon.TabIndex = 8;
             this.modLon.Text = "Longitudine";
             this.modLon.UseVisualStyleBackColor = true;
             this.modLon.Click += new System.EventHandler(this.modLon_Click);
             // 
             // schedRel1
             // 
-            this.schedRel1.Location = new System.Drawing.Point(6, 48);
+            this.schedRel1.Location = new System.Drawing.Point(7, 48);
             this.schedRel1.Name = "schedRel1";
-            this.schedRel1.Size = new System.Drawing.Size(106, 23);
-            this.schedRel1.TabIndex = 4;
+            this.schedRel1.Size = new System.Drawing.Size(142, 23);
+            this.schedRel1.TabIndex = 3;
             this.schedRel1.Text = "Schedulazione Relè 1";
             this.schedRel1.UseVisualStyleBackColor = true;
             this.schedRel1.Click += new System.EventHandler(this.schedRel1_Click);
             // 
             // schedRel2
             // 
-            this.schedRel2.Location = new System.Drawing.Point(118, 48);
+            this.schedRel2.Location = new System.Drawing.Point(155, 48);
             this.schedRel2.Name = "schedRel2";
-            this.schedRel2.Size = new System.Drawing.Size(106, 23);
-            this.schedRel2.TabIndex = 5;
+            this.schedRel2.Size = new System.Drawing.Size(142, 23);
+            this.schedRel2.TabIndex = 4;
             this.schedRel2.Text = "Schedulazione Relè 2";
             this.schedRel2.UseVisualStyleBackColor = true;
             this.schedRel2.Click += new System.EventHandler(this.schedRel2_Click);
             // 
             // schedRel3
             // 
-            this.schedRel3.Location = new System.Drawing.Point(230, 48);
+            this.schedRel3.Location = new System.Drawing.Point(303, 48);
             this.schedRel3.Name = "schedRel3";
-            this.schedRel3.Size = new System.Drawing.Size(106, 23);
-            this.schedRel3.TabIndex = 6;
+            this.schedRel3.Size = new System.Drawing.Size(142, 23);
+            this.schedRel3.TabIndex = 5;
             this.schedRel3.Text = "Schedulazione Relè 3";
             this.schedRel3.UseVisualStyleBackColor = true;
             this.schedRel3.Click += new System.EventHandler(this.schedRel3_Click);
             // 
             // schedRel4
             // 
-            this.schedRel4.Location = new System.Drawing.Point(342, 48);
+            this.schedRel4.Location = new System.Drawing.Point(7, 77);
             this.schedRel4.Name = "schedRel4";
-            this.schedRel4.Size = new System.Drawing.Size(106, 23);
-            this.schedRel4.TabIndex = 7;
+            this.schedRel4.Size = new System.Drawing.Size(142, 23);
+            this.schedRel4.TabIndex = 6;
             this.schedRel4.Text = "Schedulazione Relè 4";
             this.schedRel4.UseVisualStyleBackColor = true;
             this.schedRel4.Click += new System.EventHandler(this.schedRel4_Click);
             // 
             // ModStartPowerAlarm
             // 
-            this.ModStartPowerAlarm.Location = new System.Drawing.Point(6, 77);
+            this.ModStartPowerAlarm.Location = new System.Drawing.Point(7, 106);
             this.ModStartPowerAlarm.Name = "ModStartPowerAlarm";
-            this.ModStartPowerAlarm.Size = new System.Drawing.Size(106, 23);
-            this.ModStartPowerAlarm.TabIndex = 8;
+            this.ModStartPowerAlarm.Size = new System.Drawing.Size(142, 23);
+            this.ModStartPowerAlarm.TabIndex = 9;
             this.ModStartPowerAlarm.Text = "Allarme Start";
             this.ModStartPowerAlarm.UseVisualStyleBackColor = true;
             this.ModStartPowerAlarm.Click += new System.EventHandler(this.ModStartPowerAlarm_Click);
             // 
             // ModStopPowerAlarm
             // 
-            this.ModStopPowerAlarm.Location = new System.Drawing.Point(118, 77);
+            this.ModStopPowerAlarm.Location = new System.Drawing.Point(155, 106);
             this.ModStopPowerAlarm.Name = "ModStopPowerAlarm";
-            this.ModStopPowerAlarm.Size = new System.Drawing.Size(106, 23);
-            this.ModStopPowerAlarm.TabIndex = 9;
+            this.ModStopPowerAlarm.Size = new System.Drawing.Size(142, 23);
+            this.ModStopPowerAlarm.TabIndex = 10;
             this.ModStopPowerAlarm.Text = "Allarme Stop";
             this.ModStopPowerAlarm.UseVisualStyleBackColor = true;
             this.ModStopPowerAlarm.Click += new System.EventHandler(this.ModStopPowerAlarm_Click);
             // 
             // ModThresholdPowerAlarm
             // 
-            this.ModThresholdPowerAlarm.Location = new System.Drawing.Point(230, 77);
+            this.ModThresholdPowerAlarm.Location = new System.Drawing.Point(303, 106);
             this.ModThresholdPowerAlarm.Name = "ModThresholdPowerAlarm";
-            this.ModThresholdPowerAlarm.Size = new System.Drawing.Size(106, 23);
-            this.ModThresholdPowerAlarm.TabIndex = 10;
+            this.ModThresholdPowerAlarm.Size = new System.Drawing.Size(142, 23);
+            this.ModThresholdPowerAlarm.TabIndex = 11;
             this.ModThresholdPowerAlarm.Text = "Allarme Soglia";
             this.ModThresholdPowerAlarm.UseVisualStyleBackColor = true;
             this.ModThresholdPowerAlarm.Click += new System.EventHandler(this.ModThresholdPowerAlarm_Click);
             // 
             // ModIsMajorPowerAlarm
             // 
-            this.ModIsMajorPowerAlarm.Location = new System.Drawing.Point(342, 77);
+            this.ModIsMajorPowerAlarm.Location = new System.Drawing.Point(7, 135);
             this.ModIsMajorPowerAlarm.Name = "ModIsMajorPowerAlarm";
-            this.ModIsMajorPowerAlarm.Size = new System.Drawing.Size(106, 23);
-            this.ModIsMajorPowerAlarm.TabIndex = 11;
+            this.ModIsMajorPowerAlarm.Size = new System.Drawing.Size(142, 23);
+            this.ModIsMajorPowerAlarm.TabIndex = 12;
             this.ModIsMajorPowerAlarm.Text = "Allarme Magg./Min.";
             this.ModIsMajorPowerAlarm.UseVisualStyleBackColor = true;
             this.ModIsMajorPowerAlarm.Click += new System.EventHandler(this.ModIsMajorPowerAlarm_Click);
             // 
             // statoRel2
             // 
-            this.statoRel2.Location = new System.Drawing.Point(6, 106);
+            this.statoRel2.Location = new System.Drawing.Point(303, 19);
             this.statoRel2.Name = "statoRel2";
-            this.statoRel2.Size = new System.Drawing.Size(106, 23);
-            this.statoRel2.TabIndex = 12;
+            this.statoRel2.Size = new System.Drawing.Size(142, 23);
+            this.statoRel2.TabIndex = 2;
             this.statoRel2.Text = "Stato Relè 2";
             this.statoRel2.UseVisualStyleBackColor = true;
             this.statoRel2.Click += new System.EventHandler(this.statoRel2_Click);
             // 
             // swRst
             // 
-            this.swRst.Location = new System.Drawing.Point(118, 106);
+            this.swRst.Location = new System.Drawing.Point(155, 135);
             this.swRst.Name = "swRst";
-            this.swRst.Size = new System.Drawing.Size(106, 23);
+            this.swRst.Size = new System.Drawing.Size(142, 23);
             this.swRst.TabIndex = 13;
             this.swRst.Text = "Reset";
             this.swRst.UseVisualStyleBackColor = true;
@@ -642,7 +642,7 @@ namespace JalviRio
             this.groupBox3.Controls.Add(this.swRst);
             this.groupBox3.Location = new System.Drawing.Point(12, 306);
             this.groupBox3.Name = "groupBox3";
-            this.groupBox3.Size = new System.Drawing.Size(453, 139);
+            this.groupBox3.Size = new System.Drawing.Size(453, 168);
             this.groupBox3.TabIndex = 64;
             this.groupBox3.TabStop = false;
             this.groupBox3.Text = "Sezione relè, posizione e allarme potenza";
@@ -654,7 +654,7 @@ namespace JalviRio
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(224)))), ((int)(((byte)(192)))));
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.ClientSize = new System.Drawing.Size(542, 455);
+            this.ClientSize = new System.Drawing.Size(542, 484);
             this.Controls.Add(this.labelPrimoMessaggio);
             this.Controls.Add(this.groupBox3);
             this.Controls.Add(this.groupBox2);

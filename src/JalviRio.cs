@@ -1245,6 +1245,7 @@ namespace JalviRio
             {
                 this.refresh.CancelAsync();
             }
+            while (refreshRunning == true) ;
 
             if (myLatForm == null || myLatForm.IsDisposed)
             {
@@ -1266,6 +1267,7 @@ namespace JalviRio
 
                 this.refresh.CancelAsync();
             }
+            while (refreshRunning == true) ;
 
             if (myLonForm == null || myLonForm.IsDisposed)
             {
@@ -1286,6 +1288,7 @@ namespace JalviRio
 
                 this.refresh.CancelAsync();
             }
+            while (refreshRunning == true) ;
 
             if (myStartPowerAlarm == null || myStartPowerAlarm.IsDisposed)
             {
@@ -1309,6 +1312,7 @@ namespace JalviRio
 
                 this.refresh.CancelAsync();
             }
+            while (refreshRunning == true) ;
 
             if (myStopPowerAlarm == null || myStopPowerAlarm.IsDisposed)
             {
@@ -1328,6 +1332,7 @@ namespace JalviRio
 
                 this.refresh.CancelAsync();
             }
+            while (refreshRunning == true) ;
 
             if (myPowerThresholdAlarm == null || myPowerThresholdAlarm.IsDisposed)
             {
@@ -1349,6 +1354,7 @@ namespace JalviRio
             {
                 this.refresh.CancelAsync();
             }
+            while (refreshRunning == true) ;
 
             if (myPowerIsMajorAlarm == null || myPowerIsMajorAlarm.IsDisposed)
             {

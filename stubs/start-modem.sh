@@ -7,13 +7,17 @@ B="$DIR/build"
 mkdir -p "$B"
 [ -f "$B/modemlines.so" ] || gcc -shared -fPIC -o "$B/modemlines.so" "$DIR/modemlines.c" -ldl
 
+# a socat that is still running (a zombie waiting to be reaped counts as gone)
+alive() { [ -n "$1" ] && [ "$(awk '{print $2, $3}' /proc/"$1"/stat 2>/dev/null)" != "(socat) Z" ] &&
+          [ "$(cat /proc/"$1"/comm 2>/dev/null)" = socat ]; }
+
 # stop the stand-in started earlier, if any
 if [ -f "$B/socat.pid" ]; then
     old=$(cat "$B/socat.pid")
-    if [ -n "$old" ] && [ "$(cat /proc/"$old"/comm 2>/dev/null)" = socat ]; then
+    if alive "$old"; then
         kill "$old" 2>/dev/null || true
-        for _ in $(seq 50); do kill -0 "$old" 2>/dev/null || break; sleep 0.1; done
-        kill -0 "$old" 2>/dev/null && kill -9 "$old" 2>/dev/null || true
+        for _ in $(seq 50); do alive "$old" || break; sleep 0.1; done
+        alive "$old" && kill -9 "$old" 2>/dev/null || true
     fi
     rm -f "$B/socat.pid"
 fi

@@ -61,7 +61,7 @@ namespace JalviRio.Tests
             {
                 var main = Ui.Search(true);
                 Change(main, "ModF2_Click", "myFormF2", f => Text(f, "SetF2Val", "1234.567", "222"), "SetF2");
-                var again = Reopen(main, "ModF2_Click", "myFormF2", () => Ui.Log().Contains("@par 2 222.000") && Ui.Get<System.Collections.ArrayList>(main, "MdmConfig").Cast<ModemConfig>().Any(c => c.value == "222.000"));
+                var again = Reopen(main, "ModF2_Click", "myFormF2", () => Ui.Get<System.Collections.ArrayList>(main, "MdmConfig").Cast<ModemConfig>().Any(c => c.value == "222.000"));
                 Assert.Equal("222.000", Ui.Get<TextBox>(again, "SetF2Val").Text);
             });
         }

@@ -1119,6 +1119,7 @@ namespace JalviRio
             ModThrPower.Visible = false;
             ThrPowerVal.Visible = false;
             ThrPower.Visible = false;
+            groupBox3.Visible = false;
             
 
             //comando al muovo nodo

@@ -60,6 +60,7 @@ namespace JalviRio.Tests
                 Ui.Get<Button>(main, "swRst").PerformClick();
                 Assert.False(Ui.Get<SerialPort>(main, "SerialPort").IsOpen);
                 Assert.False(Ui.Get<Label>(main, "Found").Visible);
+                Assert.False(Ui.Get<GroupBox>(main, "groupBox3").Visible);
                 Ui.Until(() => Ui.Log().Last() == "@rst", "@rst ricevuto");
             });
         }

@@ -27,7 +27,8 @@ namespace JalviRio
         {
             if (SetF3Val.Text.Length > 0)
             {
-                double v = Double.Parse(SetF3Val.Text.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
+                double v;
+                if (!Double.TryParse(SetF3Val.Text.Replace(',', '.'), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out v)) return;
                 String ppp = "@par " + Par + " " + String.Format(System.Globalization.CultureInfo.InvariantCulture.NumberFormat, "{0:0.000}", v) + "\r";
                 Com.ReadTimeout = 1000;
                 Com.Write(ppp);
@@ -50,6 +51,7 @@ namespace JalviRio
             {
                 if (!refresh.IsBusy) break;
                 System.Threading.Thread.Sleep(100);
+                Application.DoEvents();
             }
             if (!refresh.IsBusy)
                 refresh.RunWorkerAsync();

@@ -25,7 +25,8 @@ namespace JalviRio
         {
             if (SetLonVal.Text.Length > 0)
             {
-                double v = Double.Parse(SetLonVal.Text.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
+                double v;
+                if (!Double.TryParse(SetLonVal.Text.Replace(',', '.'), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out v)) return;
                 String ppp = "@lon " + (int)Math.Round(v * 1000000.0) + "\r";
                 Com.ReadTimeout = 1000;
                 Com.Write(ppp);
@@ -48,6 +49,7 @@ namespace JalviRio
             {
                 if (!refresh.IsBusy) break;
                 System.Threading.Thread.Sleep(100);
+                Application.DoEvents();
             }
             if (!refresh.IsBusy)
                 refresh.RunWorkerAsync();

@@ -47,6 +47,7 @@ namespace JalviRio
             {
                 if (!refresh.IsBusy) break;
                 System.Threading.Thread.Sleep(100);
+                Application.DoEvents();
             }
             if (!refresh.IsBusy)
                 refresh.RunWorkerAsync();

@@ -24,7 +24,9 @@ namespace JalviRio
         {
             if (SetThresholdVal.Text.Length > 0)
             {
-                String ppp = "@pwa PowerThreshold " + Int32.Parse(SetThresholdVal.Text) + "\r";
+                int soglia;
+                if (!Int32.TryParse(SetThresholdVal.Text, out soglia)) return;
+                String ppp = "@pwa PowerThreshold " + soglia + "\r";
                 Com.ReadTimeout = 1000;
                 Com.Write(ppp);
                 try
@@ -46,6 +48,7 @@ namespace JalviRio
             {
                 if (!refresh.IsBusy) break;
                 System.Threading.Thread.Sleep(100);
+                Application.DoEvents();
             }
             if (!refresh.IsBusy)
                 refresh.RunWorkerAsync();

@@ -129,6 +129,7 @@ namespace JalviRio
             }
             catch (Exception ex)
             {
+                SerialPort.Close();
                 return false;                
             }
         }
@@ -250,11 +251,19 @@ namespace JalviRio
                 if (utc - secsLastRefresh > 10)
                 {
                     secsLastRefresh = utc;
-                    GetDat();
-                    GetPar();
-                    GetPowerAlarmData();
-                    GetLatitude();
-                    GetLongitude();
+                    try
+                    {
+                        GetDat();
+                        GetPar();
+                        GetPowerAlarmData();
+                        GetLatitude();
+                        GetLongitude();
+                    }
+                    catch (Exception)
+                    {
+                        refreshRunning = false;
+                        throw;
+                    }
                     worker.ReportProgress(0);
                 }
                 
@@ -266,6 +275,7 @@ namespace JalviRio
         private void refresh_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
             MdmConfig.Clear();
+            MdmPars.Clear();
             UpdatePar();
             UpdateDat();
             UpdateLatitude();
@@ -1123,9 +1133,12 @@ namespace JalviRio
             
 
             //comando al muovo nodo
-            SerialPort.Write("@rst\r");
-            Thread.Sleep(50);
-            SerialPort.DiscardInBuffer();
+            if (SerialPort.IsOpen == true)
+            {
+                SerialPort.Write("@rst\r");
+                Thread.Sleep(50);
+                SerialPort.DiscardInBuffer();
+            }
             
             if (SerialPort.IsOpen == true)
             {
@@ -1233,6 +1246,7 @@ namespace JalviRio
             {
                 if (!refresh.IsBusy) break;
                 Thread.Sleep(100);
+                Application.DoEvents();
             }
             if (!refresh.IsBusy)
                 refresh.RunWorkerAsync();

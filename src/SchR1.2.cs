@@ -293,7 +293,7 @@ namespace JalviRio
                         }
                         releFound = false;
                     }
-                    if (line.Contains("ready"))
+                    if (line.Contains("ready") || line == "Timeout error")
                     {
                         break;
                     }
@@ -310,6 +310,7 @@ namespace JalviRio
             {
                 while ((b = (byte)Com.ReadByte()) != 10)
                 {
+                    if (count == chrs.Length) Array.Resize(ref chrs, count * 2);
                     chrs[count] = b;
                     count++;
                 }

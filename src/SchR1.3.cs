@@ -30,7 +30,7 @@ namespace JalviRio
             // bits; after that step the value lies between -2048 and 2047.
             short minutiComprensivi;
             int stato;
-            // After the fold below, field values 0 to 7 reach the switches as 0, 1, 2, 3 or 7, and
+            // After the fold below, field values 0 to 7 reach the switches as 0, 1, 2 or 7, and
             // 7 marks a slot that is skipped.
             int riferimento;
             string strSchedule;
@@ -71,10 +71,10 @@ namespace JalviRio
                 // Uses the same mask-and-shift pattern for the reference code, which decides both
                 // whether the slot is used and which reference entry is shown.
                 riferimento = (valoreComprensivo & REFERENCE_MASK) >> REFERENCE_SHIFT;//2^12+2^13+2^14
-                // Codes 4, 5 and 6 are folded into 0, so they fill the controls exactly like code
-                // 0, while 0 to 3 and 7 pass through unchanged. Example: a field value of 5 shows
+                // Codes 3, 4, 5 and 6 are folded into 0, so they fill the controls exactly like code
+                // 0, while 0 to 2 and 7 pass through unchanged. Example: a field value of 5 shows
                 // reference entry 0, with the time still taken from minutiComprensivi.
-                if (riferimento > 3 && riferimento < 7)
+                if (riferimento > 2 && riferimento < 7)
                 {
                     riferimento = 0;//fisso
                 }
@@ -179,9 +179,9 @@ namespace JalviRio
                                     {
                                         domSt2R1.SelectedIndex = 0;
                                     }
-                                    // Reference 3 passes the test against 7 but matches none of
-                                    // these branches, so domRif2R1 keeps its prior selection while
-                                    // the enable box, state and time are still written.
+                                    // Every reference that passes the test against 7 is 0, 1 or 2
+                                    // after the fold, so one of these branches always sets
+                                    // domRif2R1.
                                     if (riferimento == 0)
                                     {
                                         domRif2R1.SelectedIndex = 0;
@@ -560,8 +560,8 @@ namespace JalviRio
                         {
                             // indexScript 8 reads characters 32 to 35.
                             case 0:
-                                // Anything other than 7 enables the slot, including reference 3,
-                                // which the reference branches below do not handle.
+                                // Anything other than 7 enables the slot; a field of 3 arrives
+                                // here already folded into reference 0.
                                 if (riferimento != 7)
                                 {
                                     mar1R1en.Checked = true;
@@ -734,8 +734,8 @@ namespace JalviRio
                                     {
                                         marSt4R1.SelectedIndex = 0;
                                     }
-                                    // Example: reference 3 with 45 enables the slot and shows 45
-                                    // minutes, but marRif4R1 keeps its old entry.
+                                    // Example: a field of 3 with 45 is folded into reference 0,
+                                    // so marRif4R1 shows entry 0 and the time 45 minutes.
                                     if (riferimento == 0)
                                     {
                                         marRif4R1.SelectedIndex = 0;
@@ -942,8 +942,8 @@ namespace JalviRio
                             case 3:
                                 if (riferimento != 7)
                                 {
-                                    // A reference of 3 reaches this line too, so the slot is
-                                    // enabled even though merRif4R1 will not be changed.
+                                    // A field of 3 reaches this line as reference 0, so the slot
+                                    // is enabled and merRif4R1 shows entry 0.
                                     mer4R1en.Checked = true;
                                     if (stato == 0)
                                     {
@@ -1173,8 +1173,8 @@ namespace JalviRio
                                     {
                                         gioSt4R1.SelectedIndex = 0;
                                     }
-                                    // Example: reference 3 with -20 enables the slot and shows 20
-                                    // minutes, but gioRif4R1 is left as it was.
+                                    // Example: a field of 3 with -20 is folded into reference 0,
+                                    // so gioRif4R1 shows entry 0 and the time 20 minutes.
                                     if (riferimento == 0)
                                     {
                                         gioRif4R1.SelectedIndex = 0;
@@ -1504,8 +1504,8 @@ namespace JalviRio
                                     {
                                         sabSt2R1.SelectedIndex = 0;
                                     }
-                                    // Example: reference 3 with 30 selects no entry of sabRif2R1,
-                                    // but the time still shows 30 minutes.
+                                    // Example: a field of 3 with 30 selects entry 0 of sabRif2R1,
+                                    // since the fold made it reference 0, and shows 30 minutes.
                                     if (riferimento == 0)
                                     {
                                         sabRif2R1.SelectedIndex = 0;

@@ -34,10 +34,10 @@ namespace JalviRio
             // State bit. Every enabled slot assigns it afresh: 1 when the state list is at index
             // 0, and 0 for any other index, including -1 when nothing is selected.
             int sign = 0;
-            // Reference code. Index 0 gives 0, indexes 1 and 2 give 1, and indexes 3 and 4 give 2;
-            // the odd index of each pair negates the minutes. This local and minuti are shared by
-            // all 28 slots and never reset between them. If a reference index is outside 0 to 4,
-            // they keep what the previous enabled slot set, or 0 if no slot has set them yet.
+            // Reference code. Index 0, or -1 when nothing is selected, gives 0, indexes 1 and 2
+            // give 1, and indexes 3 and 4 give 2; the odd index of each pair negates the minutes.
+            // This local and minuti are shared by all 28 slots and never reset between them, but
+            // every enabled slot sets both again.
             int attesa = 0;
             // Packed word for one slot, formatted right after it is built. An Off event at 0 hours
             // 0 minutes with reference index 0 packs to 0 whatever the constants are, and is
@@ -53,7 +53,7 @@ namespace JalviRio
                 if (domSt1R1.SelectedIndex == 0) sign = 1; //1=On
                 else sign = 0; //0=Off
                 //Tempo di attesa
-                if (domRif1R1.SelectedIndex == 0) { minuti = (Int16)(domH1R1.Value * 60 + domM1R1.Value); attesa = 0; }
+                if (domRif1R1.SelectedIndex <= 0) { minuti = (Int16)(domH1R1.Value * 60 + domM1R1.Value); attesa = 0; }
                 else if (domRif1R1.SelectedIndex == 1) { minuti = (Int16)(-(domH1R1.Value * 60 + domM1R1.Value)); attesa = 1; }
                 else if (domRif1R1.SelectedIndex == 2) { minuti = (Int16)(domH1R1.Value * 60 + domM1R1.Value); attesa = 1; }
                 else if (domRif1R1.SelectedIndex == 3) { minuti = (Int16)(-(domH1R1.Value * 60 + domM1R1.Value)); attesa = 2; }
@@ -73,7 +73,7 @@ namespace JalviRio
                 if (domSt2R1.SelectedIndex == 0) sign = 1; //1=On
                 else sign = 0; //0=Off
                 //Tempo di attesa
-                if (domRif2R1.SelectedIndex == 0) { minuti = (Int16)(domH2R1.Value * 60 + domM2R1.Value); attesa = 0; }
+                if (domRif2R1.SelectedIndex <= 0) { minuti = (Int16)(domH2R1.Value * 60 + domM2R1.Value); attesa = 0; }
                 else if (domRif2R1.SelectedIndex == 1) { minuti = (Int16)(-(domH2R1.Value * 60 + domM2R1.Value)); attesa = 1; }
                 else if (domRif2R1.SelectedIndex == 2) { minuti = (Int16)(domH2R1.Value * 60 + domM2R1.Value); attesa = 1; }
                 else if (domRif2R1.SelectedIndex == 3) { minuti = (Int16)(-(domH2R1.Value * 60 + domM2R1.Value)); attesa = 2; }
@@ -92,7 +92,7 @@ namespace JalviRio
                 if (domSt3R1.SelectedIndex == 0) sign = 1; //1=On
                 else sign = 0; //0=Off
                 //Tempo di attesa
-                if (domRif3R1.SelectedIndex == 0) { minuti = (Int16)(domH3R1.Value * 60 + domM3R1.Value); attesa = 0; }
+                if (domRif3R1.SelectedIndex <= 0) { minuti = (Int16)(domH3R1.Value * 60 + domM3R1.Value); attesa = 0; }
                 else if (domRif3R1.SelectedIndex == 1) { minuti = (Int16)(-(domH3R1.Value * 60 + domM3R1.Value)); attesa = 1; }
                 else if (domRif3R1.SelectedIndex == 2) { minuti = (Int16)(domH3R1.Value * 60 + domM3R1.Value); attesa = 1; }
                 else if (domRif3R1.SelectedIndex == 3) { minuti = (Int16)(-(domH3R1.Value * 60 + domM3R1.Value)); attesa = 2; }
@@ -111,7 +111,7 @@ namespace JalviRio
                 if (domSt4R1.SelectedIndex == 0) sign = 1; //1=On
                 else sign = 0; //0=Off
                 //Tempo di attesa
-                if (domRif4R1.SelectedIndex == 0) { minuti = (Int16)(domH4R1.Value * 60 + domM4R1.Value); attesa = 0; }
+                if (domRif4R1.SelectedIndex <= 0) { minuti = (Int16)(domH4R1.Value * 60 + domM4R1.Value); attesa = 0; }
                 else if (domRif4R1.SelectedIndex == 1) { minuti = (Int16)(-(domH4R1.Value * 60 + domM4R1.Value)); attesa = 1; }
                 else if (domRif4R1.SelectedIndex == 2) { minuti = (Int16)(domH4R1.Value * 60 + domM4R1.Value); attesa = 1; }
                 else if (domRif4R1.SelectedIndex == 3) { minuti = (Int16)(-(domH4R1.Value * 60 + domM4R1.Value)); attesa = 2; }
@@ -130,7 +130,7 @@ namespace JalviRio
                 if (lunSt1R1.SelectedIndex == 0) sign = 1; //1=On
                 else sign = 0; //0=Off
                 //Tempo di attesa
-                if (lunRif1R1.SelectedIndex == 0) { minuti = (Int16)(lunH1R1.Value * 60 + lunM1R1.Value); attesa = 0; }
+                if (lunRif1R1.SelectedIndex <= 0) { minuti = (Int16)(lunH1R1.Value * 60 + lunM1R1.Value); attesa = 0; }
                 else if (lunRif1R1.SelectedIndex == 1) { minuti = (Int16)(-(lunH1R1.Value * 60 + lunM1R1.Value)); attesa = 1; }
                 else if (lunRif1R1.SelectedIndex == 2) { minuti = (Int16)(lunH1R1.Value * 60 + lunM1R1.Value); attesa = 1; }
                 else if (lunRif1R1.SelectedIndex == 3) { minuti = (Int16)(-(lunH1R1.Value * 60 + lunM1R1.Value)); attesa = 2; }
@@ -150,7 +150,7 @@ namespace JalviRio
                 if (lunSt2R1.SelectedIndex == 0) sign = 1; //1=On
                 else sign = 0; //0=Off
                 //Tempo di attesa
-                if (lunRif2R1.SelectedIndex == 0) { minuti = (Int16)(lunH2R1.Value * 60 + lunM2R1.Value); attesa = 0; }
+                if (lunRif2R1.SelectedIndex <= 0) { minuti = (Int16)(lunH2R1.Value * 60 + lunM2R1.Value); attesa = 0; }
                 else if (lunRif2R1.SelectedIndex == 1) { minuti = (Int16)(-(lunH2R1.Value * 60 + lunM2R1.Value)); attesa = 1; }
                 else if (lunRif2R1.SelectedIndex == 2) { minuti = (Int16)(lunH2R1.Value * 60 + lunM2R1.Value); attesa = 1; }
                 else if (lunRif2R1.SelectedIndex == 3) { minuti = (Int16)(-(lunH2R1.Value * 60 + lunM2R1.Value)); attesa = 2; }
@@ -169,7 +169,7 @@ namespace JalviRio
                 if (lunSt3R1.SelectedIndex == 0) sign = 1; //1=On
                 else sign = 0; //0=Off
                 //Tempo di attesa
-                if (lunRif3R1.SelectedIndex == 0) { minuti = (Int16)(lunH3R1.Value * 60 + lunM3R1.Value); attesa = 0; }
+                if (lunRif3R1.SelectedIndex <= 0) { minuti = (Int16)(lunH3R1.Value * 60 + lunM3R1.Value); attesa = 0; }
                 else if (lunRif3R1.SelectedIndex == 1) { minuti = (Int16)(-(lunH3R1.Value * 60 + lunM3R1.Value)); attesa = 1; }
                 else if (lunRif3R1.SelectedIndex == 2) { minuti = (Int16)(lunH3R1.Value * 60 + lunM3R1.Value); attesa = 1; }
                 else if (lunRif3R1.SelectedIndex == 3) { minuti = (Int16)(-(lunH3R1.Value * 60 + lunM3R1.Value)); attesa = 2; }
@@ -188,7 +188,7 @@ namespace JalviRio
                 if (lunSt4R1.SelectedIndex == 0) sign = 1; //1=On
                 else sign = 0; //0=Off
                 //Tempo di attesa
-                if (lunRif4R1.SelectedIndex == 0) { minuti = (Int16)(lunH4R1.Value * 60 + lunM4R1.Value); attesa = 0; }
+                if (lunRif4R1.SelectedIndex <= 0) { minuti = (Int16)(lunH4R1.Value * 60 + lunM4R1.Value); attesa = 0; }
                 else if (lunRif4R1.SelectedIndex == 1) { minuti = (Int16)(-(lunH4R1.Value * 60 + lunM4R1.Value)); attesa = 1; }
                 else if (lunRif4R1.SelectedIndex == 2) { minuti = (Int16)(lunH4R1.Value * 60 + lunM4R1.Value); attesa = 1; }
                 else if (lunRif4R1.SelectedIndex == 3) { minuti = (Int16)(-(lunH4R1.Value * 60 + lunM4R1.Value)); attesa = 2; }
@@ -206,7 +206,7 @@ namespace JalviRio
                 if (marSt1R1.SelectedIndex == 0) sign = 1; //1=On
                 else sign = 0; //0=Off
                 //Tempo di attesa
-                if (marRif1R1.SelectedIndex == 0) { minuti = (Int16)(marH1R1.Value * 60 + marM1R1.Value); attesa = 0; }
+                if (marRif1R1.SelectedIndex <= 0) { minuti = (Int16)(marH1R1.Value * 60 + marM1R1.Value); attesa = 0; }
                 else if (marRif1R1.SelectedIndex == 1) { minuti = (Int16)(-(marH1R1.Value * 60 + marM1R1.Value)); attesa = 1; }
                 else if (marRif1R1.SelectedIndex == 2) { minuti = (Int16)(marH1R1.Value * 60 + marM1R1.Value); attesa = 1; }
                 else if (marRif1R1.SelectedIndex == 3) { minuti = (Int16)(-(marH1R1.Value * 60 + marM1R1.Value)); attesa = 2; }
@@ -225,7 +225,7 @@ namespace JalviRio
                 if (marSt2R1.SelectedIndex == 0) sign = 1; //1=On
                 else sign = 0; //0=Off
                 //Tempo di attesa
-                if (marRif2R1.SelectedIndex == 0) { minuti = (Int16)(marH2R1.Value * 60 + marM2R1.Value); attesa = 0; }
+                if (marRif2R1.SelectedIndex <= 0) { minuti = (Int16)(marH2R1.Value * 60 + marM2R1.Value); attesa = 0; }
                 else if (marRif2R1.SelectedIndex == 1) { minuti = (Int16)(-(marH2R1.Value * 60 + marM2R1.Value)); attesa = 1; }
                 else if (marRif2R1.SelectedIndex == 2) { minuti = (Int16)(marH2R1.Value * 60 + marM2R1.Value); attesa = 1; }
                 else if (marRif2R1.SelectedIndex == 3) { minuti = (Int16)(-(marH2R1.Value * 60 + marM2R1.Value)); attesa = 2; }
@@ -244,7 +244,7 @@ namespace JalviRio
                 if (marSt3R1.SelectedIndex == 0) sign = 1; //1=On
                 else sign = 0; //0=Off
                 //Tempo di attesa
-                if (marRif3R1.SelectedIndex == 0) { minuti = (Int16)(marH3R1.Value * 60 + marM3R1.Value); attesa = 0; }
+                if (marRif3R1.SelectedIndex <= 0) { minuti = (Int16)(marH3R1.Value * 60 + marM3R1.Value); attesa = 0; }
                 else if (marRif3R1.SelectedIndex == 1) { minuti = (Int16)(-(marH3R1.Value * 60 + marM3R1.Value)); attesa = 1; }
                 else if (marRif3R1.SelectedIndex == 2) { minuti = (Int16)(marH3R1.Value * 60 + marM3R1.Value); attesa = 1; }
                 else if (marRif3R1.SelectedIndex == 3) { minuti = (Int16)(-(marH3R1.Value * 60 + marM3R1.Value)); attesa = 2; }
@@ -263,7 +263,7 @@ namespace JalviRio
                 if (marSt4R1.SelectedIndex == 0) sign = 1; //1=On
                 else sign = 0; //0=Off
                 //Tempo di attesa
-                if (marRif4R1.SelectedIndex == 0) { minuti = (Int16)(marH4R1.Value * 60 + marM4R1.Value); attesa = 0; }
+                if (marRif4R1.SelectedIndex <= 0) { minuti = (Int16)(marH4R1.Value * 60 + marM4R1.Value); attesa = 0; }
                 else if (marRif4R1.SelectedIndex == 1) { minuti = (Int16)(-(marH4R1.Value * 60 + marM4R1.Value)); attesa = 1; }
                 else if (marRif4R1.SelectedIndex == 2) { minuti = (Int16)(marH4R1.Value * 60 + marM4R1.Value); attesa = 1; }
                 else if (marRif4R1.SelectedIndex == 3) { minuti = (Int16)(-(marH4R1.Value * 60 + marM4R1.Value)); attesa = 2; }
@@ -281,7 +281,7 @@ namespace JalviRio
                 if (merSt1R1.SelectedIndex == 0) sign = 1; //1=On
                 else sign = 0; //0=Off
                 //Tempo di attesa
-                if (merRif1R1.SelectedIndex == 0) { minuti = (Int16)(merH1R1.Value * 60 + merM1R1.Value); attesa = 0; }
+                if (merRif1R1.SelectedIndex <= 0) { minuti = (Int16)(merH1R1.Value * 60 + merM1R1.Value); attesa = 0; }
                 else if (merRif1R1.SelectedIndex == 1) { minuti = (Int16)(-(merH1R1.Value * 60 + merM1R1.Value)); attesa = 1; }
                 else if (merRif1R1.SelectedIndex == 2) { minuti = (Int16)(merH1R1.Value * 60 + merM1R1.Value); attesa = 1; }
                 else if (merRif1R1.SelectedIndex == 3) { minuti = (Int16)(-(merH1R1.Value * 60 + merM1R1.Value)); attesa = 2; }
@@ -300,7 +300,7 @@ namespace JalviRio
                 if (merSt2R1.SelectedIndex == 0) sign = 1; //1=On
                 else sign = 0; //0=Off
                 //Tempo di attesa
-                if (merRif2R1.SelectedIndex == 0) { minuti = (Int16)(merH2R1.Value * 60 + merM2R1.Value); attesa = 0; }
+                if (merRif2R1.SelectedIndex <= 0) { minuti = (Int16)(merH2R1.Value * 60 + merM2R1.Value); attesa = 0; }
                 else if (merRif2R1.SelectedIndex == 1) { minuti = (Int16)(-(merH2R1.Value * 60 + merM2R1.Value)); attesa = 1; }
                 else if (merRif2R1.SelectedIndex == 2) { minuti = (Int16)(merH2R1.Value * 60 + merM2R1.Value); attesa = 1; }
                 else if (merRif2R1.SelectedIndex == 3) { minuti = (Int16)(-(merH2R1.Value * 60 + merM2R1.Value)); attesa = 2; }
@@ -320,7 +320,7 @@ namespace JalviRio
                 if (merSt3R1.SelectedIndex == 0) sign = 1; //1=On
                 else sign = 0; //0=Off
                 //Tempo di attesa
-                if (merRif3R1.SelectedIndex == 0) { minuti = (Int16)(merH3R1.Value * 60 + merM3R1.Value); attesa = 0; }
+                if (merRif3R1.SelectedIndex <= 0) { minuti = (Int16)(merH3R1.Value * 60 + merM3R1.Value); attesa = 0; }
                 else if (merRif3R1.SelectedIndex == 1) { minuti = (Int16)(-(merH3R1.Value * 60 + merM3R1.Value)); attesa = 1; }
                 else if (merRif3R1.SelectedIndex == 2) { minuti = (Int16)(merH3R1.Value * 60 + merM3R1.Value); attesa = 1; }
                 else if (merRif3R1.SelectedIndex == 3) { minuti = (Int16)(-(merH3R1.Value * 60 + merM3R1.Value)); attesa = 2; }
@@ -339,7 +339,7 @@ namespace JalviRio
                 if (merSt4R1.SelectedIndex == 0) sign = 1; //1=On
                 else sign = 0; //0=Off
                 //Tempo di attesa
-                if (merRif4R1.SelectedIndex == 0) { minuti = (Int16)(merH4R1.Value * 60 + merM4R1.Value); attesa = 0; }
+                if (merRif4R1.SelectedIndex <= 0) { minuti = (Int16)(merH4R1.Value * 60 + merM4R1.Value); attesa = 0; }
                 else if (merRif4R1.SelectedIndex == 1) { minuti = (Int16)(-(merH4R1.Value * 60 + merM4R1.Value)); attesa = 1; }
                 else if (merRif4R1.SelectedIndex == 2) { minuti = (Int16)(merH4R1.Value * 60 + merM4R1.Value); attesa = 1; }
                 else if (merRif4R1.SelectedIndex == 3) { minuti = (Int16)(-(merH4R1.Value * 60 + merM4R1.Value)); attesa = 2; }
@@ -357,7 +357,7 @@ namespace JalviRio
                 if (gioSt1R1.SelectedIndex == 0) sign = 1; //1=On
                 else sign = 0; //0=Off
                 //Tempo di attesa
-                if (gioRif1R1.SelectedIndex == 0) { minuti = (Int16)(gioH1R1.Value * 60 + gioM1R1.Value); attesa = 0; }
+                if (gioRif1R1.SelectedIndex <= 0) { minuti = (Int16)(gioH1R1.Value * 60 + gioM1R1.Value); attesa = 0; }
                 else if (gioRif1R1.SelectedIndex == 1) { minuti = (Int16)(-(gioH1R1.Value * 60 + gioM1R1.Value)); attesa = 1; }
                 else if (gioRif1R1.SelectedIndex == 2) { minuti = (Int16)(gioH1R1.Value * 60 + gioM1R1.Value); attesa = 1; }
                 else if (gioRif1R1.SelectedIndex == 3) { minuti = (Int16)(-(gioH1R1.Value * 60 + gioM1R1.Value)); attesa = 2; }
@@ -377,7 +377,7 @@ namespace JalviRio
                 if (gioSt2R1.SelectedIndex == 0) sign = 1; //1=On
                 else sign = 0; //0=Off
                 //Tempo di attesa
-                if (gioRif2R1.SelectedIndex == 0) { minuti = (Int16)(gioH2R1.Value * 60 + gioM2R1.Value); attesa = 0; }
+                if (gioRif2R1.SelectedIndex <= 0) { minuti = (Int16)(gioH2R1.Value * 60 + gioM2R1.Value); attesa = 0; }
                 else if (gioRif2R1.SelectedIndex == 1) { minuti = (Int16)(-(gioH2R1.Value * 60 + gioM2R1.Value)); attesa = 1; }
                 else if (gioRif2R1.SelectedIndex == 2) { minuti = (Int16)(gioH2R1.Value * 60 + gioM2R1.Value); attesa = 1; }
                 else if (gioRif2R1.SelectedIndex == 3) { minuti = (Int16)(-(gioH2R1.Value * 60 + gioM2R1.Value)); attesa = 2; }
@@ -396,7 +396,7 @@ namespace JalviRio
                 if (gioSt3R1.SelectedIndex == 0) sign = 1; //1=On
                 else sign = 0; //0=Off
                 //Tempo di attesa
-                if (gioRif3R1.SelectedIndex == 0) { minuti = (Int16)(gioH3R1.Value * 60 + gioM3R1.Value); attesa = 0; }
+                if (gioRif3R1.SelectedIndex <= 0) { minuti = (Int16)(gioH3R1.Value * 60 + gioM3R1.Value); attesa = 0; }
                 else if (gioRif3R1.SelectedIndex == 1) { minuti = (Int16)(-(gioH3R1.Value * 60 + gioM3R1.Value)); attesa = 1; }
                 else if (gioRif3R1.SelectedIndex == 2) { minuti = (Int16)(gioH3R1.Value * 60 + gioM3R1.Value); attesa = 1; }
                 else if (gioRif3R1.SelectedIndex == 3) { minuti = (Int16)(-(gioH3R1.Value * 60 + gioM3R1.Value)); attesa = 2; }
@@ -414,7 +414,7 @@ namespace JalviRio
                 if (gioSt4R1.SelectedIndex == 0) sign = 1; //1=On
                 else sign = 0; //0=Off
                 //Tempo di attesa
-                if (gioRif4R1.SelectedIndex == 0) { minuti = (Int16)(gioH4R1.Value * 60 + gioM4R1.Value); attesa = 0; }
+                if (gioRif4R1.SelectedIndex <= 0) { minuti = (Int16)(gioH4R1.Value * 60 + gioM4R1.Value); attesa = 0; }
                 else if (gioRif4R1.SelectedIndex == 1) { minuti = (Int16)(-(gioH4R1.Value * 60 + gioM4R1.Value)); attesa = 1; }
                 else if (gioRif4R1.SelectedIndex == 2) { minuti = (Int16)(gioH4R1.Value * 60 + gioM4R1.Value); attesa = 1; }
                 else if (gioRif4R1.SelectedIndex == 3) { minuti = (Int16)(-(gioH4R1.Value * 60 + gioM4R1.Value)); attesa = 2; }
@@ -432,7 +432,7 @@ namespace JalviRio
                 if (venSt1R1.SelectedIndex == 0) sign = 1; //1=On
                 else sign = 0; //0=Off
                 //Tempo di attesa
-                if (venRif1R1.SelectedIndex == 0) { minuti = (Int16)(venH1R1.Value * 60 + venM1R1.Value); attesa = 0; }
+                if (venRif1R1.SelectedIndex <= 0) { minuti = (Int16)(venH1R1.Value * 60 + venM1R1.Value); attesa = 0; }
                 else if (venRif1R1.SelectedIndex == 1) { minuti = (Int16)(-(venH1R1.Value * 60 + venM1R1.Value)); attesa = 1; }
                 else if (venRif1R1.SelectedIndex == 2) { minuti = (Int16)(venH1R1.Value * 60 + venM1R1.Value); attesa = 1; }
                 else if (venRif1R1.SelectedIndex == 3) { minuti = (Int16)(-(venH1R1.Value * 60 + venM1R1.Value)); attesa = 2; }
@@ -451,7 +451,7 @@ namespace JalviRio
                 if (venSt2R1.SelectedIndex == 0) sign = 1; //1=On
                 else sign = 0; //0=Off
                 //Tempo di attesa
-                if (venRif2R1.SelectedIndex == 0) { minuti = (Int16)(venH2R1.Value * 60 + venM2R1.Value); attesa = 0; }
+                if (venRif2R1.SelectedIndex <= 0) { minuti = (Int16)(venH2R1.Value * 60 + venM2R1.Value); attesa = 0; }
                 else if (venRif2R1.SelectedIndex == 1) { minuti = (Int16)(-(venH2R1.Value * 60 + venM2R1.Value)); attesa = 1; }
                 else if (venRif2R1.SelectedIndex == 2) { minuti = (Int16)(venH2R1.Value * 60 + venM2R1.Value); attesa = 1; }
                 else if (venRif2R1.SelectedIndex == 3) { minuti = (Int16)(-(venH2R1.Value * 60 + venM2R1.Value)); attesa = 2; }
@@ -470,7 +470,7 @@ namespace JalviRio
                 if (venSt3R1.SelectedIndex == 0) sign = 1; //1=On
                 else sign = 0; //0=Off
                 //Tempo di attesa
-                if (venRif3R1.SelectedIndex == 0) { minuti = (Int16)(venH3R1.Value * 60 + venM3R1.Value); attesa = 0; }
+                if (venRif3R1.SelectedIndex <= 0) { minuti = (Int16)(venH3R1.Value * 60 + venM3R1.Value); attesa = 0; }
                 else if (venRif3R1.SelectedIndex == 1) { minuti = (Int16)(-(venH3R1.Value * 60 + venM3R1.Value)); attesa = 1; }
                 else if (venRif3R1.SelectedIndex == 2) { minuti = (Int16)(venH3R1.Value * 60 + venM3R1.Value); attesa = 1; }
                 else if (venRif3R1.SelectedIndex == 3) { minuti = (Int16)(-(venH3R1.Value * 60 + venM3R1.Value)); attesa = 2; }
@@ -489,7 +489,7 @@ namespace JalviRio
                 if (venSt4R1.SelectedIndex == 0) sign = 1; //1=On
                 else sign = 0; //0=Off
                 //Tempo di attesa
-                if (venRif4R1.SelectedIndex == 0) { minuti = (Int16)(venH4R1.Value * 60 + venM4R1.Value); attesa = 0; }
+                if (venRif4R1.SelectedIndex <= 0) { minuti = (Int16)(venH4R1.Value * 60 + venM4R1.Value); attesa = 0; }
                 else if (venRif4R1.SelectedIndex == 1) { minuti = (Int16)(-(venH4R1.Value * 60 + venM4R1.Value)); attesa = 1; }
                 else if (venRif4R1.SelectedIndex == 2) { minuti = (Int16)(venH4R1.Value * 60 + venM4R1.Value); attesa = 1; }
                 else if (venRif4R1.SelectedIndex == 3) { minuti = (Int16)(-(venH4R1.Value * 60 + venM4R1.Value)); attesa = 2; }
@@ -507,7 +507,7 @@ namespace JalviRio
                 if (sabSt1R1.SelectedIndex == 0) sign = 1; //1=On
                 else sign = 0; //0=Off
                 //Tempo di attesa
-                if (sabRif1R1.SelectedIndex == 0) { minuti = (Int16)(sabH1R1.Value * 60 + sabM1R1.Value); attesa = 0; }
+                if (sabRif1R1.SelectedIndex <= 0) { minuti = (Int16)(sabH1R1.Value * 60 + sabM1R1.Value); attesa = 0; }
                 else if (sabRif1R1.SelectedIndex == 1) { minuti = (Int16)(-(sabH1R1.Value * 60 + sabM1R1.Value)); attesa = 1; }
                 else if (sabRif1R1.SelectedIndex == 2) { minuti = (Int16)(sabH1R1.Value * 60 + sabM1R1.Value); attesa = 1; }
                 else if (sabRif1R1.SelectedIndex == 3) { minuti = (Int16)(-(sabH1R1.Value * 60 + sabM1R1.Value)); attesa = 2; }
@@ -518,15 +518,15 @@ namespace JalviRio
                 schdule += bitset.ToString("X4");
             }
             else schdule += "FFFF";
-            // Second sab slot. Here too, an empty reference selection means minuti and attesa come
-            // from the previous enabled slot.
+            // Second sab slot. Here too, an empty reference selection counts as index 0, a time of
+            // day.
             if (sab2R1en.Checked)
             {
                 //sign
                 if (sabSt2R1.SelectedIndex == 0) sign = 1; //1=On
                 else sign = 0; //0=Off
                 //Tempo di attesa
-                if (sabRif2R1.SelectedIndex == 0) { minuti = (Int16)(sabH2R1.Value * 60 + sabM2R1.Value); attesa = 0; }
+                if (sabRif2R1.SelectedIndex <= 0) { minuti = (Int16)(sabH2R1.Value * 60 + sabM2R1.Value); attesa = 0; }
                 else if (sabRif2R1.SelectedIndex == 1) { minuti = (Int16)(-(sabH2R1.Value * 60 + sabM2R1.Value)); attesa = 1; }
                 else if (sabRif2R1.SelectedIndex == 2) { minuti = (Int16)(sabH2R1.Value * 60 + sabM2R1.Value); attesa = 1; }
                 else if (sabRif2R1.SelectedIndex == 3) { minuti = (Int16)(-(sabH2R1.Value * 60 + sabM2R1.Value)); attesa = 2; }
@@ -545,7 +545,7 @@ namespace JalviRio
                 if (sabSt3R1.SelectedIndex == 0) sign = 1; //1=On
                 else sign = 0; //0=Off
                 //Tempo di attesa
-                if (sabRif3R1.SelectedIndex == 0) { minuti = (Int16)(sabH3R1.Value * 60 + sabM3R1.Value); attesa = 0; }
+                if (sabRif3R1.SelectedIndex <= 0) { minuti = (Int16)(sabH3R1.Value * 60 + sabM3R1.Value); attesa = 0; }
                 else if (sabRif3R1.SelectedIndex == 1) { minuti = (Int16)(-(sabH3R1.Value * 60 + sabM3R1.Value)); attesa = 1; }
                 else if (sabRif3R1.SelectedIndex == 2) { minuti = (Int16)(sabH3R1.Value * 60 + sabM3R1.Value); attesa = 1; }
                 else if (sabRif3R1.SelectedIndex == 3) { minuti = (Int16)(-(sabH3R1.Value * 60 + sabM3R1.Value)); attesa = 2; }
@@ -563,7 +563,7 @@ namespace JalviRio
                 if (sabSt4R1.SelectedIndex == 0) sign = 1; //1=On
                 else sign = 0; //0=Off
                 //Tempo di attesa
-                if (sabRif4R1.SelectedIndex == 0) { minuti = (Int16)(sabH4R1.Value * 60 + sabM4R1.Value); attesa = 0; }
+                if (sabRif4R1.SelectedIndex <= 0) { minuti = (Int16)(sabH4R1.Value * 60 + sabM4R1.Value); attesa = 0; }
                 else if (sabRif4R1.SelectedIndex == 1) { minuti = (Int16)(-(sabH4R1.Value * 60 + sabM4R1.Value)); attesa = 1; }
                 else if (sabRif4R1.SelectedIndex == 2) { minuti = (Int16)(sabH4R1.Value * 60 + sabM4R1.Value); attesa = 1; }
                 else if (sabRif4R1.SelectedIndex == 3) { minuti = (Int16)(-(sabH4R1.Value * 60 + sabM4R1.Value)); attesa = 2; }

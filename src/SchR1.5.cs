@@ -29,6 +29,7 @@ namespace JalviRio
                     break;
                 else
                     Thread.Sleep(100);
+                Application.DoEvents();
             }
             if (refresh.IsBusy == false)
                 refresh.RunWorkerAsync();

@@ -32,6 +32,7 @@ namespace JalviRio
                     readByte = (byte)Com.ReadByte();
                     if (readByte == '\n')
                         break;
+                    if (bytes == buffer.Length) Array.Resize(ref buffer, bytes * 2);
                     buffer[bytes] = readByte;
                     bytes++;
                 }
@@ -75,7 +76,7 @@ namespace JalviRio
                         }
                         start = false;
                     }
-                    if (resp.Contains("ready"))
+                    if (resp.Contains("ready") || resp == "Timeout error")
                         break;
                 }
             };

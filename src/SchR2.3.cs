@@ -30,8 +30,8 @@ namespace JalviRio
             short minut;    //scheduling minute (negative=before reference, positive=after reference)
             // Any other state value leaves the slot's state selector as it was.
             int st;         //timer state (0=OFF, 1=ON)
-            // Code 3 matches none of the branches below, so the reference selector keeps its
-            // previous value. Code 7 marks a slot that is skipped entirely.
+            // Codes 3 to 6 are folded into 0 below, so every used slot gets a reference entry.
+            // Code 7 marks a slot that is skipped entirely.
             int rf;         //timer reference (0=None; 1=sunrise; 2=sunset)
             // Four hex digits give 0 to 0xFFFF, so the parsed word is never negative.
             int value;
@@ -64,9 +64,9 @@ namespace JalviRio
                 // small integers below.
                 rf = (value & REFERENCE_MASK) >> REFERENCE_SHIFT;    //extract timer reference (none/sunrise/sunset)
                 // The clamp runs before each slot's test for 7. Codes 4 to 6 therefore load as an
-                // absolute time, while 7 still reaches that test and skips the slot. Code 3 is not
-                // changed here.
-                if (rf > 3 && rf < 7) rf = 0; //if reference is other than the implemented we must remember default is none
+                // absolute time, while 7 still reaches that test and skips the slot. Code 3 is
+                // folded the same way.
+                if (rf > 2 && rf < 7) rf = 0; //if reference is other than the implemented we must remember default is none
 
                 // Dispatches on the day. Each case handles the four consecutive words of one day
                 // group.
@@ -276,8 +276,8 @@ namespace JalviRio
                                 if (st == 0) lunSt2R2.SelectedIndex = 1;
                                 else if (st == 1) lunSt2R2.SelectedIndex = 0;
 
-                                // Code 3 leaves lunRif2R2 as it was, while the hour and minute
-                                // boxes below are still filled.
+                                // Code 3 was folded into 0 above, so it selects index 0 of
+                                // lunRif2R2, and the hour and minute boxes below are filled.
                                 if (rf == 0) lunRif2R2.SelectedIndex = 0;
                                 else if (rf == 1 && minut < 0) lunRif2R2.SelectedIndex = 1;
                                 else if (rf == 1 && minut >= 0) lunRif2R2.SelectedIndex = 2;

@@ -5,8 +5,8 @@
  * when the slot's enable box is unchecked. A packed word ORs three things: a state bit from the
  * slot's St combo, a reference code 0 to 2 from its Rif combo, and a signed minute count from its
  * H and M values, placed with STATE_SHIFT, REFERENCE_SHIFT and MINUTE_MASK. The scratch locals
- * tState, tRif and tMin are shared by all 28 blocks and are only overwritten, never reset, so one
- * slot can carry values left by an earlier one.
+ * tState, tRif and tMin are shared by all 28 blocks and are only overwritten, never reset; each
+ * enabled slot sets all three, an empty Rif combo counting as index 0.
  */
 using System;
 using System.Windows.Forms;
@@ -30,8 +30,8 @@ namespace JalviRio
             // State bit of the current slot: 1 when the St combo is on index 0, otherwise 0. It is
             // assigned in every enabled slot, so it never carries over from an earlier one.
             Int32 tState = 0;
-            // Reference code; the chains below only ever set it to 0, 1 or 2. Unlike tState, it is
-            // not reassigned when the Rif index falls outside 0 to 4.
+            // Reference code; the chains below only ever set it to 0, 1 or 2. Like tState, it is
+            // reassigned in every enabled slot, -1 (nothing selected) taking the index 0 branch.
             Int32 tRif = 0;
             // Packed word of the current slot, rebuilt in full for each enabled slot before it is
             // written.
@@ -51,9 +51,9 @@ namespace JalviRio
                 // (tState << STATE_SHIFT) | (tRif << REFERENCE_SHIFT) | (tMin & MINUTE_MASK),
                 // since C# ranks << above & and & above |. Without the mask, a negative tMin
                 // widened with sign extension would set every higher bit and swamp the state and
-                // reference fields in the OR. If the index is none of 0 to 4, no branch runs and
-                // tMin and tRif keep their last values, here their initial 0.
-                if (domRif1R2.SelectedIndex == 0)
+                // reference fields in the OR. An index of -1, with nothing selected, takes the
+                // first branch, so tMin and tRif never keep their last values.
+                if (domRif1R2.SelectedIndex <= 0)
                 {
                     // Index 0: the hour value times 60 plus the minute value, kept positive with
                     // code 0; e.g. 7 and 15 give 435 (0x1B3).
@@ -101,15 +101,15 @@ namespace JalviRio
                 // place.
                 schdule += "FFFF";
             }
-            // Slot dom 2, characters 4 to 7. The locals are not reset after slot 1, so anything
-            // this slot leaves unset still holds slot 1's values.
+            // Slot dom 2, characters 4 to 7. The locals are not reset after slot 1, but this slot
+            // sets them all again.
             if (dom2R2en.Checked == true)
             {
                 if (domSt2R2.SelectedIndex == 0) tState = 1; else tState = 0;
-                // If this Rif index is outside 0 to 4, tRif and tMin stay as dom 1 left them, or 0
-                // if dom 1 was disabled or also unmatched. tState is still set fresh just before
+                // With nothing selected this Rif index is -1 and takes the first branch, so tRif and
+                // tMin never stay as dom 1 left them. tState is set fresh just before
                 // this.
-                if (domRif2R2.SelectedIndex == 0)
+                if (domRif2R2.SelectedIndex <= 0)
                 {
                     tMin = (Int16)(domH2R2.Value * 60 + domM2R2.Value);
                     tRif = 0;             // Referimento Alba
@@ -149,7 +149,7 @@ namespace JalviRio
             if (dom3R2en.Checked == true)
             {
                 if (domSt3R2.SelectedIndex == 0) tState = 1; else tState = 0;
-                if (domRif3R2.SelectedIndex == 0)
+                if (domRif3R2.SelectedIndex <= 0)
                 {
                     tMin = (Int16)(domH3R2.Value * 60 + domM3R2.Value);
                     tRif = 0;             // Referimento Alba
@@ -192,7 +192,7 @@ namespace JalviRio
             if (dom4R2en.Checked == true)
             {
                 if (domSt4R2.SelectedIndex == 0) tState = 1; else tState = 0;
-                if (domRif4R2.SelectedIndex == 0)
+                if (domRif4R2.SelectedIndex <= 0)
                 {
                     tMin = (Int16)(domH4R2.Value * 60 + domM4R2.Value);
                     tRif = 0;             // Referimento Alba
@@ -234,7 +234,7 @@ namespace JalviRio
                 // St index 0 gives state 1 here, as in every slot. Reordering the St combo items
                 // would invert the state bit across all 28 slots.
                 if (lunSt1R2.SelectedIndex == 0) tState = 1; else tState = 0;
-                if (lunRif1R2.SelectedIndex == 0)
+                if (lunRif1R2.SelectedIndex <= 0)
                 {
                     // Example: 8 and 0 give 480 (0x1E0) with code 0.
                     tMin = (Int16)(lunH1R2.Value * 60 + lunM1R2.Value);
@@ -273,7 +273,7 @@ namespace JalviRio
             if (lun2R2en.Checked == true)
             {
                 if (lunSt2R2.SelectedIndex == 0) tState = 1; else tState = 0;
-                if (lunRif2R2.SelectedIndex == 0)
+                if (lunRif2R2.SelectedIndex <= 0)
                 {
                     tMin = (Int16)(lunH2R2.Value * 60 + lunM2R2.Value);
                     tRif = 0;             // Referimento Alba
@@ -312,7 +312,7 @@ namespace JalviRio
             if (lun3R2en.Checked == true)
             {
                 if (lunSt3R2.SelectedIndex == 0) tState = 1; else tState = 0;
-                if (lunRif3R2.SelectedIndex == 0)
+                if (lunRif3R2.SelectedIndex <= 0)
                 {
                     tMin = (Int16)(lunH3R2.Value * 60 + lunM3R2.Value);
                     tRif = 0;             // Referimento Alba
@@ -352,7 +352,7 @@ namespace JalviRio
             if (lun4R2en.Checked == true)
             {
                 if (lunSt4R2.SelectedIndex == 0) tState = 1; else tState = 0;
-                if (lunRif4R2.SelectedIndex == 0)
+                if (lunRif4R2.SelectedIndex <= 0)
                 {
                     tMin = (Int16)(lunH4R2.Value * 60 + lunM4R2.Value);
                     tRif = 0;             // Referimento Alba
@@ -392,7 +392,7 @@ namespace JalviRio
             if (mar1R2en.Checked == true)
             {
                 if (marSt1R2.SelectedIndex == 0) tState = 1; else tState = 0;
-                if (marRif1R2.SelectedIndex == 0)
+                if (marRif1R2.SelectedIndex <= 0)
                 {
                     // Example: 23 and 59 give 1439 (0x59F) with code 0.
                     tMin = (Int16)(marH1R2.Value * 60 + marM1R2.Value);
@@ -431,7 +431,7 @@ namespace JalviRio
             if (mar2R2en.Checked == true)
             {
                 if (marSt2R2.SelectedIndex == 0) tState = 1; else tState = 0;
-                if (marRif2R2.SelectedIndex == 0)
+                if (marRif2R2.SelectedIndex <= 0)
                 {
                     tMin = (Int16)(marH2R2.Value * 60 + marM2R2.Value);
                     tRif = 0;             // Referimento Alba
@@ -470,7 +470,7 @@ namespace JalviRio
             if (mar3R2en.Checked == true)
             {
                 if (marSt3R2.SelectedIndex == 0) tState = 1; else tState = 0;
-                if (marRif3R2.SelectedIndex == 0)
+                if (marRif3R2.SelectedIndex <= 0)
                 {
                     tMin = (Int16)(marH3R2.Value * 60 + marM3R2.Value);
                     tRif = 0;             // Referimento Alba
@@ -510,7 +510,7 @@ namespace JalviRio
             if (mar4R2en.Checked == true)
             {
                 if (marSt4R2.SelectedIndex == 0) tState = 1; else tState = 0;
-                if (marRif4R2.SelectedIndex == 0)
+                if (marRif4R2.SelectedIndex <= 0)
                 {
                     tMin = (Int16)(marH4R2.Value * 60 + marM4R2.Value);
                     tRif = 0;             // Referimento Alba
@@ -552,7 +552,7 @@ namespace JalviRio
                 // tState is assigned before the Rif chain runs, but it does not depend on the
                 // chain, so the order of these two steps does not change the word.
                 if (merSt1R2.SelectedIndex == 0) tState = 1; else tState = 0;
-                if (merRif1R2.SelectedIndex == 0)
+                if (merRif1R2.SelectedIndex <= 0)
                 {
                     // Example: 0 and 30 give 30 (0x1E) with code 0.
                     tMin = (Int16)(merH1R2.Value * 60 + merM1R2.Value);
@@ -591,7 +591,7 @@ namespace JalviRio
             if (mer2R2en.Checked == true)
             {
                 if (merSt2R2.SelectedIndex == 0) tState = 1; else tState = 0;
-                if (merRif2R2.SelectedIndex == 0)
+                if (merRif2R2.SelectedIndex <= 0)
                 {
                     tMin = (Int16)(merH2R2.Value * 60 + merM2R2.Value);
                     tRif = 0;             // Referimento Alba
@@ -630,7 +630,7 @@ namespace JalviRio
             if (mer3R2en.Checked == true)
             {
                 if (merSt3R2.SelectedIndex == 0) tState = 1; else tState = 0;
-                if (merRif3R2.SelectedIndex == 0)
+                if (merRif3R2.SelectedIndex <= 0)
                 {
                     tMin = (Int16)(merH3R2.Value * 60 + merM3R2.Value);
                     tRif = 0;             // Referimento Alba
@@ -669,7 +669,7 @@ namespace JalviRio
             if (mer4R2en.Checked == true)
             {
                 if (merSt4R2.SelectedIndex == 0) tState = 1; else tState = 0;
-                if (merRif4R2.SelectedIndex == 0)
+                if (merRif4R2.SelectedIndex <= 0)
                 {
                     tMin = (Int16)(merH4R2.Value * 60 + merM4R2.Value);
                     tRif = 0;             // Referimento Alba
@@ -709,7 +709,7 @@ namespace JalviRio
             if (gio1R2en.Checked == true)
             {
                 if (gioSt1R2.SelectedIndex == 0) tState = 1; else tState = 0;
-                if (gioRif1R2.SelectedIndex == 0)
+                if (gioRif1R2.SelectedIndex <= 0)
                 {
                     // Example: 12 and 0 give 720 (0x2D0) with code 0.
                     tMin = (Int16)(gioH1R2.Value * 60 + gioM1R2.Value);
@@ -750,7 +750,7 @@ namespace JalviRio
                 // With nothing selected, the St index is -1, which falls in the else branch and
                 // gives state 0.
                 if (gioSt2R2.SelectedIndex == 0) tState = 1; else tState = 0;
-                if (gioRif2R2.SelectedIndex == 0)
+                if (gioRif2R2.SelectedIndex <= 0)
                 {
                     tMin = (Int16)(gioH2R2.Value * 60 + gioM2R2.Value);
                     tRif = 0;             // Referimento Alba
@@ -788,7 +788,7 @@ namespace JalviRio
             if (gio3R2en.Checked == true)
             {
                 if (gioSt3R2.SelectedIndex == 0) tState = 1; else tState = 0;
-                if (gioRif3R2.SelectedIndex == 0)
+                if (gioRif3R2.SelectedIndex <= 0)
                 {
                     tMin = (Int16)(gioH3R2.Value * 60 + gioM3R2.Value);
                     tRif = 0;             // Referimento Alba
@@ -827,7 +827,7 @@ namespace JalviRio
             if (gio4R2en.Checked == true)
             {
                 if (gioSt4R2.SelectedIndex == 0) tState = 1; else tState = 0;
-                if (gioRif4R2.SelectedIndex == 0)
+                if (gioRif4R2.SelectedIndex <= 0)
                 {
                     tMin = (Int16)(gioH4R2.Value * 60 + gioM4R2.Value);
                     tRif = 0;             // Referimento Alba
@@ -866,7 +866,7 @@ namespace JalviRio
             if (ven1R2en.Checked == true)
             {
                 if (venSt1R2.SelectedIndex == 0) tState = 1; else tState = 0;
-                if (venRif1R2.SelectedIndex == 0)
+                if (venRif1R2.SelectedIndex <= 0)
                 {
                     // Example: 6 and 45 give 405 (0x195) with code 0.
                     tMin = (Int16)(venH1R2.Value * 60 + venM1R2.Value);
@@ -905,9 +905,8 @@ namespace JalviRio
             if (ven2R2en.Checked == true)
             {
                 if (venSt2R2.SelectedIndex == 0) tState = 1; else tState = 0;
-                // An unmatched Rif index here reuses tRif and tMin from the most recent slot whose
-                // chain did match, even one in an earlier group.
-                if (venRif2R2.SelectedIndex == 0)
+                // An empty Rif combo here is encoded as index 0, with this slot's own time.
+                if (venRif2R2.SelectedIndex <= 0)
                 {
                     tMin = (Int16)(venH2R2.Value * 60 + venM2R2.Value);
                     tRif = 0;             // Referimento Alba
@@ -945,7 +944,7 @@ namespace JalviRio
             if (ven3R2en.Checked == true)
             {
                 if (venSt3R2.SelectedIndex == 0) tState = 1; else tState = 0;
-                if (venRif3R2.SelectedIndex == 0)
+                if (venRif3R2.SelectedIndex <= 0)
                 {
                     tMin = (Int16)(venH3R2.Value * 60 + venM3R2.Value);
                     tRif = 0;             // Referimento Alba
@@ -984,7 +983,7 @@ namespace JalviRio
             if (ven4R2en.Checked == true)
             {
                 if (venSt4R2.SelectedIndex == 0) tState = 1; else tState = 0;
-                if (venRif4R2.SelectedIndex == 0)
+                if (venRif4R2.SelectedIndex <= 0)
                 {
                     tMin = (Int16)(venH4R2.Value * 60 + venM4R2.Value);
                     tRif = 0;             // Referimento Alba
@@ -1023,7 +1022,7 @@ namespace JalviRio
             if (sab1R2en.Checked == true)
             {
                 if (sabSt1R2.SelectedIndex == 0) tState = 1; else tState = 0;
-                if (sabRif1R2.SelectedIndex == 0)
+                if (sabRif1R2.SelectedIndex <= 0)
                 {
                     tMin = (Int16)(sabH1R2.Value * 60 + sabM1R2.Value);
                     tRif = 0;             // Referimento Alba
@@ -1062,7 +1061,7 @@ namespace JalviRio
             if (sab2R2en.Checked == true)
             {
                 if (sabSt2R2.SelectedIndex == 0) tState = 1; else tState = 0;
-                if (sabRif2R2.SelectedIndex == 0)
+                if (sabRif2R2.SelectedIndex <= 0)
                 {
                     tMin = (Int16)(sabH2R2.Value * 60 + sabM2R2.Value);
                     tRif = 0;             // Referimento Alba
@@ -1101,7 +1100,7 @@ namespace JalviRio
             if (sab3R2en.Checked == true)
             {
                 if (sabSt3R2.SelectedIndex == 0) tState = 1; else tState = 0;
-                if (sabRif3R2.SelectedIndex == 0)
+                if (sabRif3R2.SelectedIndex <= 0)
                 {
                     tMin = (Int16)(sabH3R2.Value * 60 + sabM3R2.Value);
                     tRif = 0;             // Referimento Alba
@@ -1141,7 +1140,7 @@ namespace JalviRio
             if (sab4R2en.Checked == true)
             {
                 if (sabSt4R2.SelectedIndex == 0) tState = 1; else tState = 0;
-                if (sabRif4R2.SelectedIndex == 0)
+                if (sabRif4R2.SelectedIndex <= 0)
                 {
                     tMin = (Int16)(sabH4R2.Value * 60 + sabM4R2.Value);
                     tRif = 0;             // Referimento Alba

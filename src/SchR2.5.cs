@@ -28,6 +28,7 @@ namespace JalviRio
                 if (!refresh.IsBusy)
                     break;
                 System.Threading.Thread.Sleep(100);
+                Application.DoEvents();
             }
             if (!refresh.IsBusy)
                 refresh.RunWorkerAsync();

@@ -33,6 +33,7 @@ namespace JalviRio
                     readByte = (byte)Com.ReadByte();
                     if (readByte == '\n')
                         break;
+                    if (bytes == buffer.Length) Array.Resize(ref buffer, bytes * 2);
                     buffer[bytes] = readByte;
                     bytes++;
                 }
@@ -76,7 +77,7 @@ namespace JalviRio
                         }
                         start = false;
                     }
-                    if (resp.Contains("ready"))
+                    if (resp.Contains("ready") || resp == "Timeout error")
                         break;
                 }
             };
@@ -104,7 +105,7 @@ namespace JalviRio
                 minut = (short)((short)(minut << 4) >> 4);  //sign extension of the 12 bit field
                 stato = (value & STATE_MASK) >> STATE_SHIFT;  //extract timer state (on/off)
                 rf = (value & REFERENCE_MASK) >> REFERENCE_SHIFT;    //extract timer reference (none/sunrise/sunset)
-                if (rf > 3 && rf < 7) rf = 0; //if reference is other than the implemented we must remember default is none
+                if (rf > 2 && rf < 7) rf = 0; //if reference is other than the implemented we must remember default is none
 
                 if (rf == 7) continue;  //timer not used: the slot is left as it is
 
@@ -133,6 +134,7 @@ namespace JalviRio
                 if (!refresh.IsBusy)
                     break;
                 System.Threading.Thread.Sleep(100);
+                Application.DoEvents();
             }
             if (!refresh.IsBusy)
                 refresh.RunWorkerAsync();

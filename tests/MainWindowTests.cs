@@ -65,6 +65,28 @@ namespace JalviRio.Tests
             });
         }
 
+        // The modem unplugged: the refresh stops without blocking the window, a new search finds
+        // nothing and Reset, with the port closed, sends nothing.
+        [Fact]
+        public void ConIlModemScollegatoLaFinestraNonSiBlocca()
+        {
+            Ui.Run(() =>
+            {
+                var main = Ui.Search();
+                Ui.Signal("TERM").WaitForExit();
+                Ui.Until(() => !System.IO.File.Exists("/dev/ttyUSB0"), "modem scollegato");
+                var refresh = Ui.Get<System.ComponentModel.BackgroundWorker>(main, "refresh");
+                Ui.Refresh(main, () => !refresh.IsBusy, "aggiornamento interrotto");
+                Assert.False(Ui.Get<bool>(main, "refreshRunning"));
+                Ui.Click(main, "StartSearch_Click");
+                var search = Ui.Get<System.ComponentModel.BackgroundWorker>(main, "search");
+                Ui.Until(() => !search.IsBusy, "ricerca finita", 60);
+                Assert.False(Ui.Get<Label>(main, "Found").Visible);
+                Ui.Get<Button>(main, "swRst").PerformClick();
+                Assert.False(Ui.Get<SerialPort>(main, "SerialPort").IsOpen);
+            });
+        }
+
         // Each button added to the main window opens its form or does its action.
         [Fact]
         public void OgniNuovoPulsanteChiamaIlSuoGestore()

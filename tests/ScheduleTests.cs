@@ -52,10 +52,12 @@ namespace JalviRio.Tests
             }
             Ui.Pump(300);
             Edit(f, day, n, st, rif, h, m);
+            Edit(f, "gio", 4, 0, -1, 2, 5); // no reference chosen: a time of day
             Ui.Get<Button>(f, "writeSchR" + relay).PerformClick();
             Assert.True(f.IsDisposed);
             Ui.Click(main, "schedRel" + relay + "_Click");
             Slot(Ui.Get<Form>(main, "mySchedR" + relay), day, n, true, st, rif, h, m);
+            Slot(Ui.Get<Form>(main, "mySchedR" + relay), "gio", 4, true, 0, 0, 2, 5);
         }
 
         [Fact]
@@ -117,6 +119,27 @@ namespace JalviRio.Tests
                         f.Dispose();
                     }
                 }
+            });
+        }
+
+        // A silent modem: each schedule window opens, with nothing read, once the read times out.
+        [Fact]
+        public void ConIlModemMutoLeSchedulazioniSiAprono()
+        {
+            Ui.Run(() =>
+            {
+                var main = Ui.Search();
+                var refresh = Ui.Get<BackgroundWorker>(main, "refresh");
+                refresh.CancelAsync();
+                Ui.Until(() => !refresh.IsBusy, "aggiornamento fermo");
+                Ui.Signal("STOP").WaitForExit();
+                var wake = Ui.Signal("CONT", 5);
+                foreach (var relay in new[] { "1", "2", "3", "4" })
+                {
+                    Ui.Click(main, "schedRel" + relay + "_Click");
+                    Assert.Equal("", Ui.Get<string>(Ui.Get<Form>(main, "mySchedR" + relay), "schdule"));
+                }
+                wake.WaitForExit();
             });
         }
 

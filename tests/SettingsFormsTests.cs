@@ -128,7 +128,20 @@ namespace JalviRio.Tests
             Ui.Run(() =>
             {
                 var main = Ui.Search();
-                Change(main, "ModThrPower_Click", "myFormThrPower", f => Text(f, "SetThrPowerVal", "50.000", "75"), "SetThrPower");
+                // closed at once: the refresh starts again
+                var refresh = Ui.Get<System.ComponentModel.BackgroundWorker>(main, "refresh");
+                Ui.Click(main, "ModThrPower_Click");
+                Ui.Get<Form>(main, "myFormThrPower").Close();
+                Ui.Pump(100);
+                Assert.True(refresh.IsBusy);
+                Change(main, "ModThrPower_Click", "myFormThrPower", f =>
+                {
+                    // not a number: nothing is sent and the form stays open
+                    Text(f, "SetThrPowerVal", "50.000", "abc");
+                    Ui.Get<Button>(f, "SetThrPower").PerformClick();
+                    Assert.False(f.IsDisposed);
+                    Text(f, "SetThrPowerVal", "abc", "75");
+                }, "SetThrPower");
                 Label(main, "ThrPowerVal", "75.000 W");
             });
         }

@@ -108,6 +108,13 @@ namespace JalviRio.Tests
                 return r.ReadToEnd().Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
         }
 
+        // Sends a signal to the stand-in after a delay: STOP makes it silent, CONT wakes it, TERM unplugs it.
+        public static Process Signal(string signal, int afterSeconds = 0)
+        {
+            var pid = File.ReadAllText(Path.Combine(Stubs(), "build", "socat.pid")).Trim();
+            return Process.Start(new ProcessStartInfo("bash", "-c \"sleep " + afterSeconds + "; kill -" + signal + " " + pid + "\"") { UseShellExecute = false });
+        }
+
         // Starts the stand-in afresh (default state) as a production or a consumption meter.
         public static void Modem(bool consumo)
         {

@@ -1135,9 +1135,15 @@ namespace JalviRio
             //comando al muovo nodo
             if (SerialPort.IsOpen == true)
             {
-                SerialPort.Write("@rst\r");
-                Thread.Sleep(50);
-                SerialPort.DiscardInBuffer();
+                try
+                {
+                    SerialPort.Write("@rst\r");
+                    Thread.Sleep(50);
+                    SerialPort.DiscardInBuffer();
+                }
+                catch (Exception)
+                {
+                }
             }
             
             if (SerialPort.IsOpen == true)

@@ -65,8 +65,8 @@ namespace JalviRio.Tests
             });
         }
 
-        // The modem unplugged: the refresh stops without blocking the window, a new search finds
-        // nothing and Reset, with the port closed, sends nothing.
+        // The modem unplugged: the refresh stops without blocking the window, Reset closes the port,
+        // a new search finds nothing and Reset, with the port closed, sends nothing.
         [Fact]
         public void ConIlModemScollegatoLaFinestraNonSiBlocca()
         {
@@ -78,6 +78,8 @@ namespace JalviRio.Tests
                 var refresh = Ui.Get<System.ComponentModel.BackgroundWorker>(main, "refresh");
                 Ui.Refresh(main, () => !refresh.IsBusy, "aggiornamento interrotto");
                 Assert.False(Ui.Get<bool>(main, "refreshRunning"));
+                Ui.Get<Button>(main, "swRst").PerformClick();
+                Assert.False(Ui.Get<SerialPort>(main, "SerialPort").IsOpen);
                 Ui.Click(main, "StartSearch_Click");
                 var search = Ui.Get<System.ComponentModel.BackgroundWorker>(main, "search");
                 Ui.Until(() => !search.IsBusy, "ricerca finita", 60);

@@ -1133,17 +1133,14 @@ namespace JalviRio
             
 
             //comando al muovo nodo
-            if (SerialPort.IsOpen == true)
+            try
             {
-                try
-                {
-                    SerialPort.Write("@rst\r");
-                    Thread.Sleep(50);
-                    SerialPort.DiscardInBuffer();
-                }
-                catch (Exception)
-                {
-                }
+                SerialPort.Write("@rst\r");
+                Thread.Sleep(50);
+                SerialPort.DiscardInBuffer();
+            }
+            catch (Exception)
+            {
             }
             
             if (SerialPort.IsOpen == true)

@@ -1,259 +1,86 @@
-using System.Windows.Forms;
+using System;
+using System.ComponentModel;
+using System.Data;
 using System.IO.Ports;
+using System.Text;
+using System.Windows.Forms;
 
 namespace JalviRio
 {
     public partial class SchR2 : Form
     {
-        private System.ComponentModel.IContainer components;
+        SerialPort Com;
+        string schdule = "";
+        private readonly UTF8Encoding encoding = new UTF8Encoding();
+        private int STATE_MASK = 0x8000;
+        private int REFERENCE_SHIFT = 12;
+        private int REFERENCE_MASK =  0x7000;
+        private int STATE_SHIFT = 15;
+        private int MINUTE_MASK = 0xFFF;
+        BackgroundWorker refresh;
 
-        private System.Windows.Forms.TabControl tabAll;
-        private System.Windows.Forms.TabPage tabPage1;
-        private System.Windows.Forms.NumericUpDown lunM4R2;
-        private System.Windows.Forms.Label label9;
-        private System.Windows.Forms.NumericUpDown lunH4R2;
-        private System.Windows.Forms.ComboBox lunRif4R2;
-        private System.Windows.Forms.CheckBox lun4R2en;
-        private System.Windows.Forms.ComboBox lunSt4R2;
-        private System.Windows.Forms.NumericUpDown lunM3R2;
-        private System.Windows.Forms.Label label8;
-        private System.Windows.Forms.NumericUpDown lunH3R2;
-        private System.Windows.Forms.ComboBox lunRif3R2;
-        private System.Windows.Forms.CheckBox lun3R2en;
-        private System.Windows.Forms.ComboBox lunSt3R2;
-        private System.Windows.Forms.NumericUpDown lunM2R2;
-        private System.Windows.Forms.Label label7;
-        private System.Windows.Forms.NumericUpDown lunH2R2;
-        private System.Windows.Forms.ComboBox lunRif2R2;
-        private System.Windows.Forms.CheckBox lun2R2en;
-        private System.Windows.Forms.ComboBox lunSt2R2;
-        private System.Windows.Forms.NumericUpDown lunM1R2;
-        private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.NumericUpDown lunH1R2;
-        private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.ComboBox lunRif1R2;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.CheckBox lun1R2en;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.ComboBox lunSt1R2;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.TabPage tabPage2;
-        private System.Windows.Forms.TabPage tabPage3;
-        private System.Windows.Forms.TabPage tabPage4;
-        private System.Windows.Forms.TabPage tabPage5;
-        private System.Windows.Forms.TabPage tabPage6;
-        private System.Windows.Forms.TabPage tabPage7;
-        private System.Windows.Forms.Button lunCopyLunSab;
-        private System.Windows.Forms.Button lunCopyLunVen;
-        private System.Windows.Forms.Button lunCopyAll;
-        private System.Windows.Forms.Button marCopyLunSab;
-        private System.Windows.Forms.Button marCopyLunVen;
-        private System.Windows.Forms.Button marCopyAll;
-        private System.Windows.Forms.NumericUpDown marM4R2;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.NumericUpDown marH4R2;
-        private System.Windows.Forms.ComboBox marRif4R2;
-        private System.Windows.Forms.CheckBox mar4R2en;
-        private System.Windows.Forms.ComboBox marSt4R2;
-        private System.Windows.Forms.NumericUpDown marM3R2;
-        private System.Windows.Forms.Label label10;
-        private System.Windows.Forms.NumericUpDown marH3R2;
-        private System.Windows.Forms.ComboBox marRif3R2;
-        private System.Windows.Forms.CheckBox mar3R2en;
-        private System.Windows.Forms.ComboBox marSt3R2;
-        private System.Windows.Forms.NumericUpDown marM2R2;
-        private System.Windows.Forms.Label label11;
-        private System.Windows.Forms.NumericUpDown marH2R2;
-        private System.Windows.Forms.ComboBox marRif2R2;
-        private System.Windows.Forms.CheckBox mar2R2en;
-        private System.Windows.Forms.ComboBox marSt2R2;
-        private System.Windows.Forms.NumericUpDown marM1R2;
-        private System.Windows.Forms.Label label12;
-        private System.Windows.Forms.NumericUpDown marH1R2;
-        private System.Windows.Forms.Label label13;
-        private System.Windows.Forms.ComboBox marRif1R2;
-        private System.Windows.Forms.Label label14;
-        private System.Windows.Forms.CheckBox mar1R2en;
-        private System.Windows.Forms.Label label15;
-        private System.Windows.Forms.ComboBox marSt1R2;
-        private System.Windows.Forms.Label label16;
-        private System.Windows.Forms.Button merCopyLunSab;
-        private System.Windows.Forms.Button merCopyLunVen;
-        private System.Windows.Forms.Button merCopyAll;
-        private System.Windows.Forms.NumericUpDown merM4R2;
-        private System.Windows.Forms.Label label17;
-        private System.Windows.Forms.NumericUpDown merH4R2;
-        private System.Windows.Forms.ComboBox merRif4R2;
-        private System.Windows.Forms.CheckBox mer4R2en;
-        private System.Windows.Forms.ComboBox merSt4R2;
-        private System.Windows.Forms.NumericUpDown merM3R2;
-        private System.Windows.Forms.Label label18;
-        private System.Windows.Forms.NumericUpDown merH3R2;
-        private System.Windows.Forms.ComboBox merRif3R2;
-        private System.Windows.Forms.CheckBox mer3R2en;
-        private System.Windows.Forms.ComboBox merSt3R2;
-        private System.Windows.Forms.NumericUpDown merM2R2;
-        private System.Windows.Forms.Label label19;
-        private System.Windows.Forms.NumericUpDown merH2R2;
-        private System.Windows.Forms.ComboBox merRif2R2;
-        private System.Windows.Forms.CheckBox mer2R2en;
-        private System.Windows.Forms.ComboBox merSt2R2;
-        private System.Windows.Forms.NumericUpDown merM1R2;
-        private System.Windows.Forms.Label label20;
-        private System.Windows.Forms.NumericUpDown merH1R2;
-        private System.Windows.Forms.Label label21;
-        private System.Windows.Forms.ComboBox merRif1R2;
-        private System.Windows.Forms.Label label22;
-        private System.Windows.Forms.CheckBox mer1R2en;
-        private System.Windows.Forms.Label label23;
-        private System.Windows.Forms.ComboBox merSt1R2;
-        private System.Windows.Forms.Label label24;
-        private System.Windows.Forms.NumericUpDown gioM4R2;
-        private System.Windows.Forms.Label label25;
-        private System.Windows.Forms.NumericUpDown gioH4R2;
-        private System.Windows.Forms.ComboBox gioRif4R2;
-        private System.Windows.Forms.CheckBox gio4R2en;
-        private System.Windows.Forms.ComboBox gioSt4R2;
-        private System.Windows.Forms.NumericUpDown gioM3R2;
-        private System.Windows.Forms.Label label26;
-        private System.Windows.Forms.NumericUpDown gioH3R2;
-        private System.Windows.Forms.ComboBox gioRif3R2;
-        private System.Windows.Forms.CheckBox gio3R2en;
-        private System.Windows.Forms.ComboBox gioSt3R2;
-        private System.Windows.Forms.NumericUpDown gioM2R2;
-        private System.Windows.Forms.Label label27;
-        private System.Windows.Forms.NumericUpDown gioH2R2;
-        private System.Windows.Forms.ComboBox gioRif2R2;
-        private System.Windows.Forms.CheckBox gio2R2en;
-        private System.Windows.Forms.ComboBox gioSt2R2;
-        private System.Windows.Forms.NumericUpDown gioM1R2;
-        private System.Windows.Forms.Label label28;
-        private System.Windows.Forms.NumericUpDown gioH1R2;
-        private System.Windows.Forms.Label label29;
-        private System.Windows.Forms.ComboBox gioRif1R2;
-        private System.Windows.Forms.Label label30;
-        private System.Windows.Forms.CheckBox gio1R2en;
-        private System.Windows.Forms.Label label31;
-        private System.Windows.Forms.ComboBox gioSt1R2;
-        private System.Windows.Forms.Label label32;
-        private System.Windows.Forms.NumericUpDown venM4R2;
-        private System.Windows.Forms.Label label33;
-        private System.Windows.Forms.NumericUpDown venH4R2;
-        private System.Windows.Forms.ComboBox venRif4R2;
-        private System.Windows.Forms.CheckBox ven4R2en;
-        private System.Windows.Forms.ComboBox venSt4R2;
-        private System.Windows.Forms.NumericUpDown venM3R2;
-        private System.Windows.Forms.Label label34;
-        private System.Windows.Forms.NumericUpDown venH3R2;
-        private System.Windows.Forms.ComboBox venRif3R2;
-        private System.Windows.Forms.CheckBox ven3R2en;
-        private System.Windows.Forms.ComboBox venSt3R2;
-        private System.Windows.Forms.NumericUpDown venM2R2;
-        private System.Windows.Forms.Label label35;
-        private System.Windows.Forms.NumericUpDown venH2R2;
-        private System.Windows.Forms.ComboBox venRif2R2;
-        private System.Windows.Forms.CheckBox ven2R2en;
-        private System.Windows.Forms.ComboBox venSt2R2;
-        private System.Windows.Forms.NumericUpDown venM1R2;
-        private System.Windows.Forms.Label label36;
-        private System.Windows.Forms.NumericUpDown venH1R2;
-        private System.Windows.Forms.Label label37;
-        private System.Windows.Forms.ComboBox venRif1R2;
-        private System.Windows.Forms.Label label38;
-        private System.Windows.Forms.CheckBox ven1R2en;
-        private System.Windows.Forms.Label label39;
-        private System.Windows.Forms.ComboBox venSt1R2;
-        private System.Windows.Forms.Label label40;
-        private System.Windows.Forms.NumericUpDown sabM4R2;
-        private System.Windows.Forms.Label label41;
-        private System.Windows.Forms.NumericUpDown sabH4R2;
-        private System.Windows.Forms.ComboBox sabRif4R2;
-        private System.Windows.Forms.CheckBox sab4R2en;
-        private System.Windows.Forms.ComboBox sabSt4R2;
-        private System.Windows.Forms.NumericUpDown sabM3R2;
-        private System.Windows.Forms.Label label42;
-        private System.Windows.Forms.NumericUpDown sabH3R2;
-        private System.Windows.Forms.ComboBox sabRif3R2;
-        private System.Windows.Forms.CheckBox sab3R2en;
-        private System.Windows.Forms.ComboBox sabSt3R2;
-        private System.Windows.Forms.NumericUpDown sabM2R2;
-        private System.Windows.Forms.Label label43;
-        private System.Windows.Forms.NumericUpDown sabH2R2;
-        private System.Windows.Forms.ComboBox sabRif2R2;
-        private System.Windows.Forms.CheckBox sab2R2en;
-        private System.Windows.Forms.ComboBox sabSt2R2;
-        private System.Windows.Forms.NumericUpDown sabM1R2;
-        private System.Windows.Forms.Label label44;
-        private System.Windows.Forms.NumericUpDown sabH1R2;
-        private System.Windows.Forms.Label label45;
-        private System.Windows.Forms.ComboBox sabRif1R2;
-        private System.Windows.Forms.Label label46;
-        private System.Windows.Forms.CheckBox sab1R2en;
-        private System.Windows.Forms.Label label47;
-        private System.Windows.Forms.ComboBox sabSt1R2;
-        private System.Windows.Forms.Label label48;
-        private System.Windows.Forms.NumericUpDown domM4R2;
-        private System.Windows.Forms.Label label49;
-        private System.Windows.Forms.NumericUpDown domH4R2;
-        private System.Windows.Forms.ComboBox domRif4R2;
-        private System.Windows.Forms.CheckBox dom4R2en;
-        private System.Windows.Forms.ComboBox domSt4R2;
-        private System.Windows.Forms.NumericUpDown domM3R2;
-        private System.Windows.Forms.Label label50;
-        private System.Windows.Forms.NumericUpDown domH3R2;
-        private System.Windows.Forms.ComboBox domRif3R2;
-        private System.Windows.Forms.CheckBox dom3R2en;
-        private System.Windows.Forms.ComboBox domSt3R2;
-        private System.Windows.Forms.NumericUpDown domM2R2;
-        private System.Windows.Forms.Label label51;
-        private System.Windows.Forms.NumericUpDown domH2R2;
-        private System.Windows.Forms.ComboBox domRif2R2;
-        private System.Windows.Forms.CheckBox dom2R2en;
-        private System.Windows.Forms.ComboBox domSt2R2;
-        private System.Windows.Forms.NumericUpDown domM1R2;
-        private System.Windows.Forms.Label label52;
-        private System.Windows.Forms.NumericUpDown domH1R2;
-        private System.Windows.Forms.Label label53;
-        private System.Windows.Forms.ComboBox domRif1R2;
-        private System.Windows.Forms.Label label54;
-        private System.Windows.Forms.CheckBox dom1R2en;
-        private System.Windows.Forms.Label label55;
-        private System.Windows.Forms.ComboBox domSt1R2;
-        private System.Windows.Forms.Label label56;
-        private System.Windows.Forms.Button gioCopyLunSab;
-        private System.Windows.Forms.Button gioCopyLunVen;
-        private System.Windows.Forms.Button gioCopyAll;
-        private System.Windows.Forms.Button venCopyLunSab;
-        private System.Windows.Forms.Button venCopyLunVen;
-        private System.Windows.Forms.Button venCopyAll;
-        private System.Windows.Forms.Button sabCopyDom;
-        private System.Windows.Forms.Button sabCopyAll;
-        private System.Windows.Forms.Button domCopyAll;
-        private System.Windows.Forms.Button sabCopyLunSab;
-        private System.Windows.Forms.Button domCopySab;
-        private System.Windows.Forms.Button writeSchR2;
-        private System.Windows.Forms.Label label57;
-        private System.Windows.Forms.Label label69;
-        private System.Windows.Forms.Label label70;
-        private System.Windows.Forms.Label label67;
-        private System.Windows.Forms.Label label68;
-        private System.Windows.Forms.Label label65;
-        private System.Windows.Forms.Label label66;
-        private System.Windows.Forms.Label label63;
-        private System.Windows.Forms.Label label64;
-        private System.Windows.Forms.Label label61;
-        private System.Windows.Forms.Label label62;
-        private System.Windows.Forms.Label label59;
-        private System.Windows.Forms.Label label60;
-        private System.Windows.Forms.Label label58;
-
-        protected override void Dispose(bool disposing)
+        private string readResponse()
         {
-            if (disposing && (components != null))
+            byte readByte;
+            byte[] buffer = new byte[128];
+            byte[] rcv;
+            int bytes = 0;
+            try
             {
-                components.Dispose();
+                while (true)
+                {
+                    readByte = (byte)Com.ReadByte();
+                    if (readByte == '\n')
+                        break;
+                    if (bytes == buffer.Length) Array.Resize(ref buffer, bytes * 2);
+                    buffer[bytes] = readByte;
+                    bytes++;
+                }
+                rcv = new byte[bytes];
+                for (int j = 0; j < rcv.Length; j++)
+                {
+                    rcv[j] = buffer[j];
+                }
+                return encoding.GetString(rcv); ;
             }
-            base.Dispose(disposing);
+            catch (TimeoutException)
+            {
+                Console.WriteLine("Timeout error!");
+                return "Timeout error";
+            }
         }
-    }
+
+        public SchR2(SerialPort port, BackgroundWorker refr)
+        {
+            bool start = false;
+            string resp = "";
+            InitializeComponent();
+
+            Com = port;
+            refresh = refr;
+            Com.Write("@SCH 1\r");
+            while (true)
+            {
+                resp = readResponse();
+                if (resp.Contains("RELE 2"))
+                    start = true;
+                else
+                {
+                    if (start)
+                    {
+                        resp = resp.TrimEnd('\n').TrimEnd('\r');
+                        if (resp.Length == 112)
+                        {
+                            schdule = resp;
+                            ParseSchedule();
+                        }
+                        start = false;
+                    }
+                    if (resp.Contains("ready") || resp == "Timeout error")
+                        break;
+                }
+            };
+        }
+    
+     }
 }

@@ -1,7 +1,0 @@
-namespace JalviRio
-{
-    partial class SchR2
-    {
-        
-    }
-}

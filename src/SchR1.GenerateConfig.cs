@@ -6,7 +6,7 @@
  * four uppercase hex digits, and a disabled slot writes "FFFF" instead. Slots are appended in a
  * fixed order: the groups dom, lun, mar, mer, gio, ven, sab, and slots 1 to 4 within each group. A
  * slot's day and number are therefore known only from its position in the string, which is left in
- * the form's schdule field.
+ * the form's schedule field.
  */
 using System;
 using System.Windows.Forms;
@@ -16,7 +16,7 @@ namespace JalviRio
     public partial class SchR1 : Form
     {
         /// <summary>
-        /// Rebuilds schdule from the current control values and writes nothing else. Every slot
+        /// Rebuilds schedule from the current control values and writes nothing else. Every slot
         /// follows the same steps. First, state list index 0 gives sign 1 and any other index gives
         /// 0. Next, the reference list picks a reference code and decides whether the minute count
         /// is negated. Finally, the three parts are combined with the shift and mask constants and
@@ -45,7 +45,7 @@ namespace JalviRio
             int bitset = 0;
             // Must start empty because every slot below appends with +=. Without this reset, a
             // second call would leave 224 characters: the old timetable followed by the new one.
-            schdule = "";
+            schedule = "";
             //Dom
             if (dom1R1en.Checked)
             {
@@ -62,9 +62,9 @@ namespace JalviRio
                 bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // Characters 0 to 3 hold the first dom slot. In general, slot k of group g, both
                 // counted from 0, starts at character (g*4 + k)*4.
-                schdule += bitset.ToString("X4");
+                schedule += bitset.ToString("X4");
             }
-            else schdule += "FFFF";
+            else schedule += "FFFF";
             // Second dom slot. Only its own en box decides whether it is encoded, so slot 2 can be
             // filled while slot 1 is "FFFF"; enabled slots need not be contiguous.
             if (dom2R1en.Checked)
@@ -80,10 +80,10 @@ namespace JalviRio
                 else if (domRif2R1.SelectedIndex == 4) { minuti = (Int16)(domH2R1.Value * 60 + domM2R1.Value); attesa = 2; }
                 //State shift
                 bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
-                // Characters 4 to 7 of schdule.
-                schdule += bitset.ToString("X4");
+                // Characters 4 to 7 of schedule.
+                schedule += bitset.ToString("X4");
             }
-            else schdule += "FFFF";
+            else schedule += "FFFF";
             // Third dom slot. For example, reference index 2 with 1 hour and 5 minutes gives
             // minuti 65 and attesa 1: the same code as index 1, but with a positive offset.
             if (dom3R1en.Checked)
@@ -99,10 +99,10 @@ namespace JalviRio
                 else if (domRif3R1.SelectedIndex == 4) { minuti = (Int16)(domH3R1.Value * 60 + domM3R1.Value); attesa = 2; }
                 //State shift
                 bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
-                // Characters 8 to 11 of schdule.
-                schdule += bitset.ToString("X4");
+                // Characters 8 to 11 of schedule.
+                schedule += bitset.ToString("X4");
             }
-            else schdule += "FFFF";
+            else schedule += "FFFF";
             // Fourth and last dom slot. Its word closes the first 16 characters, and the lun group
             // follows directly after it.
             if (dom4R1en.Checked)
@@ -120,9 +120,9 @@ namespace JalviRio
                 bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // Characters 12 to 15, the end of the dom group. Each group is always 16
                 // characters, whether its slots are enabled or not.
-                schdule += bitset.ToString("X4");
+                schedule += bitset.ToString("X4");
             }
-            else schdule += "FFFF";
+            else schedule += "FFFF";
             //Lun
             if (lun1R1en.Checked)
             {
@@ -139,9 +139,9 @@ namespace JalviRio
                 bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // First lun slot, at characters 16 to 19 (group index 1 times 16). The lun
                 // controls follow the same naming pattern as dom.
-                schdule += bitset.ToString("X4");
+                schedule += bitset.ToString("X4");
             }
-            else schdule += "FFFF";
+            else schedule += "FFFF";
             // Second lun slot. Until one of the five reference branches runs, minuti and attesa
             // here still hold the values written by the last enabled slot.
             if (lun2R1en.Checked)
@@ -157,10 +157,10 @@ namespace JalviRio
                 else if (lunRif2R1.SelectedIndex == 4) { minuti = (Int16)(lunH2R1.Value * 60 + lunM2R1.Value); attesa = 2; }
                 //State shift
                 bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
-                // Characters 20 to 23 of schdule.
-                schdule += bitset.ToString("X4");
+                // Characters 20 to 23 of schedule.
+                schedule += bitset.ToString("X4");
             }
-            else schdule += "FFFF";
+            else schedule += "FFFF";
             // Third lun slot. For example, reference index 3 with 0 hours and 45 minutes gives
             // minuti -45 and attesa 2.
             if (lun3R1en.Checked)
@@ -176,10 +176,10 @@ namespace JalviRio
                 else if (lunRif3R1.SelectedIndex == 4) { minuti = (Int16)(lunH3R1.Value * 60 + lunM3R1.Value); attesa = 2; }
                 //State shift
                 bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
-                // Characters 24 to 27 of schdule.
-                schdule += bitset.ToString("X4");
+                // Characters 24 to 27 of schedule.
+                schedule += bitset.ToString("X4");
             }
-            else schdule += "FFFF";
+            else schedule += "FFFF";
             // Fourth lun slot. Reference index 4 with the same 45 minutes gives +45 with attesa 2,
             // so the sign inside the minute field is the only difference from index 3.
             if (lun4R1en.Checked)
@@ -196,9 +196,9 @@ namespace JalviRio
                 //State shift
                 bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // Characters 28 to 31, the end of the lun group.
-                schdule += bitset.ToString("X4");
+                schedule += bitset.ToString("X4");
             }
-            else schdule += "FFFF";
+            else schedule += "FFFF";
             //Mar
             if (mar1R1en.Checked)
             {
@@ -214,9 +214,9 @@ namespace JalviRio
                 //State shift
                 bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // First mar slot, at characters 32 to 35.
-                schdule += bitset.ToString("X4");
+                schedule += bitset.ToString("X4");
             }
-            else schdule += "FFFF";
+            else schedule += "FFFF";
             // Second mar slot. State list index 1 and no selection at all both give sign 0, which
             // is the Off value in the existing comment.
             if (mar2R1en.Checked)
@@ -232,10 +232,10 @@ namespace JalviRio
                 else if (marRif2R1.SelectedIndex == 4) { minuti = (Int16)(marH2R1.Value * 60 + marM2R1.Value); attesa = 2; }
                 //State shift
                 bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
-                // Characters 36 to 39 of schdule.
-                schdule += bitset.ToString("X4");
+                // Characters 36 to 39 of schedule.
+                schedule += bitset.ToString("X4");
             }
-            else schdule += "FFFF";
+            else schedule += "FFFF";
             // Third mar slot. A zero time with reference index 1 gives minuti 0, because negating
             // 0 changes nothing, so such a word differs from one with index 0 only in attesa.
             if (mar3R1en.Checked)
@@ -251,10 +251,10 @@ namespace JalviRio
                 else if (marRif3R1.SelectedIndex == 4) { minuti = (Int16)(marH3R1.Value * 60 + marM3R1.Value); attesa = 2; }
                 //State shift
                 bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
-                // Characters 40 to 43 of schdule.
-                schdule += bitset.ToString("X4");
+                // Characters 40 to 43 of schedule.
+                schedule += bitset.ToString("X4");
             }
-            else schdule += "FFFF";
+            else schedule += "FFFF";
             // Fourth mar slot. When its en box is cleared, the state list, reference list and time
             // values are not read at all for this slot.
             if (mar4R1en.Checked)
@@ -271,9 +271,9 @@ namespace JalviRio
                 //State shift
                 bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // Characters 44 to 47, the end of the mar group.
-                schdule += bitset.ToString("X4");
+                schedule += bitset.ToString("X4");
             }
-            else schdule += "FFFF";
+            else schedule += "FFFF";
             //Mer
             if (mer1R1en.Checked)
             {
@@ -289,9 +289,9 @@ namespace JalviRio
                 //State shift
                 bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // First mer slot, at characters 48 to 51.
-                schdule += bitset.ToString("X4");
+                schedule += bitset.ToString("X4");
             }
-            else schdule += "FFFF";
+            else schedule += "FFFF";
             // Second mer slot. Hours are multiplied by 60 before the minutes are added, so 2 hours
             // and 10 minutes give 130.
             if (mer2R1en.Checked)
@@ -307,10 +307,10 @@ namespace JalviRio
                 else if (merRif2R1.SelectedIndex == 4) { minuti = (Int16)(merH2R1.Value * 60 + merM2R1.Value); attesa = 2; }
                 //State shift
                 bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
-                // Characters 52 to 55 of schdule.
-                schdule += bitset.ToString("X4");
+                // Characters 52 to 55 of schedule.
+                schedule += bitset.ToString("X4");
             }
-            else schdule += "FFFF";
+            else schedule += "FFFF";
             // Third mer slot. For example, reference index 1 with 0 hours and 1 minute gives
             // minuti -1, whose two's-complement form has every low bit set; MINUTE_MASK decides
             // how many of them reach the word.
@@ -327,10 +327,10 @@ namespace JalviRio
                 else if (merRif3R1.SelectedIndex == 4) { minuti = (Int16)(merH3R1.Value * 60 + merM3R1.Value); attesa = 2; }
                 //State shift
                 bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
-                // Characters 56 to 59 of schdule.
-                schdule += bitset.ToString("X4");
+                // Characters 56 to 59 of schedule.
+                schedule += bitset.ToString("X4");
             }
-            else schdule += "FFFF";
+            else schedule += "FFFF";
             // Fourth mer slot. Moving an event to another day means editing that day's controls,
             // because each slot's position in the string is fixed by the order of these blocks.
             if (mer4R1en.Checked)
@@ -347,9 +347,9 @@ namespace JalviRio
                 //State shift
                 bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // Characters 60 to 63, the end of the mer group.
-                schdule += bitset.ToString("X4");
+                schedule += bitset.ToString("X4");
             }
-            else schdule += "FFFF";
+            else schedule += "FFFF";
             //Gio
             if (gio1R1en.Checked)
             {
@@ -365,9 +365,9 @@ namespace JalviRio
                 //State shift
                 bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // First gio slot, at characters 64 to 67.
-                schdule += bitset.ToString("X4");
+                schedule += bitset.ToString("X4");
             }
-            else schdule += "FFFF";
+            else schedule += "FFFF";
             // Second gio slot. Its sign is set before the minutes, but the three parts are
             // combined only at the bitset line, so the order of the first two steps does not
             // affect the result.
@@ -384,10 +384,10 @@ namespace JalviRio
                 else if (gioRif2R1.SelectedIndex == 4) { minuti = (Int16)(gioH2R1.Value * 60 + gioM2R1.Value); attesa = 2; }
                 //State shift
                 bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
-                // Characters 68 to 71 of schdule.
-                schdule += bitset.ToString("X4");
+                // Characters 68 to 71 of schedule.
+                schedule += bitset.ToString("X4");
             }
-            else schdule += "FFFF";
+            else schedule += "FFFF";
             // Third gio slot. For example, reference index 0 with 12 hours and 0 minutes gives
             // minuti 720 and attesa 0; index 0 never negates.
             if (gio3R1en.Checked)
@@ -403,10 +403,10 @@ namespace JalviRio
                 else if (gioRif3R1.SelectedIndex == 4) { minuti = (Int16)(gioH3R1.Value * 60 + gioM3R1.Value); attesa = 2; }
                 //State shift
                 bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
-                // Characters 72 to 75 of schdule.
-                schdule += bitset.ToString("X4");
+                // Characters 72 to 75 of schedule.
+                schedule += bitset.ToString("X4");
             }
-            else schdule += "FFFF";
+            else schedule += "FFFF";
             // Fourth gio slot, handled by the same five-way reference choice as every other slot.
             if (gio4R1en.Checked)
             {
@@ -422,9 +422,9 @@ namespace JalviRio
                 //State shift
                 bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // Characters 76 to 79, the end of the gio group.
-                schdule += bitset.ToString("X4");
+                schedule += bitset.ToString("X4");
             }
-            else schdule += "FFFF";
+            else schedule += "FFFF";
             //Ven
             if (ven1R1en.Checked)
             {
@@ -440,9 +440,9 @@ namespace JalviRio
                 //State shift
                 bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // First ven slot, at characters 80 to 83.
-                schdule += bitset.ToString("X4");
+                schedule += bitset.ToString("X4");
             }
-            else schdule += "FFFF";
+            else schedule += "FFFF";
             // Second ven slot. Index 0 of the state list gives 1 here as well, so the packed state
             // field is nonzero only for that choice.
             if (ven2R1en.Checked)
@@ -458,10 +458,10 @@ namespace JalviRio
                 else if (venRif2R1.SelectedIndex == 4) { minuti = (Int16)(venH2R1.Value * 60 + venM2R1.Value); attesa = 2; }
                 //State shift
                 bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
-                // Characters 84 to 87 of schdule.
-                schdule += bitset.ToString("X4");
+                // Characters 84 to 87 of schedule.
+                schedule += bitset.ToString("X4");
             }
-            else schdule += "FFFF";
+            else schedule += "FFFF";
             // Third ven slot. For example, reference index 2 with 0 hours and 30 minutes gives
             // minuti 30 and attesa 1.
             if (ven3R1en.Checked)
@@ -477,10 +477,10 @@ namespace JalviRio
                 else if (venRif3R1.SelectedIndex == 4) { minuti = (Int16)(venH3R1.Value * 60 + venM3R1.Value); attesa = 2; }
                 //State shift
                 bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
-                // Characters 88 to 91 of schdule.
-                schdule += bitset.ToString("X4");
+                // Characters 88 to 91 of schedule.
+                schedule += bitset.ToString("X4");
             }
-            else schdule += "FFFF";
+            else schedule += "FFFF";
             // Fourth ven slot. Its attesa is always one of 0, 1 or 2 when a branch runs, so the
             // reference field holds at most the value 2 before shifting.
             if (ven4R1en.Checked)
@@ -497,9 +497,9 @@ namespace JalviRio
                 //State shift
                 bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // Characters 92 to 95, the end of the ven group.
-                schdule += bitset.ToString("X4");
+                schedule += bitset.ToString("X4");
             }
-            else schdule += "FFFF";
+            else schedule += "FFFF";
             //Sab
             if (sab1R1en.Checked)
             {
@@ -515,9 +515,9 @@ namespace JalviRio
                 //State shift
                 bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // First sab slot, at characters 96 to 99 (group index 6 times 16).
-                schdule += bitset.ToString("X4");
+                schedule += bitset.ToString("X4");
             }
-            else schdule += "FFFF";
+            else schedule += "FFFF";
             // Second sab slot. Here too, an empty reference selection counts as index 0, a time of
             // day.
             if (sab2R1en.Checked)
@@ -533,10 +533,10 @@ namespace JalviRio
                 else if (sabRif2R1.SelectedIndex == 4) { minuti = (Int16)(sabH2R1.Value * 60 + sabM2R1.Value); attesa = 2; }
                 //State shift
                 bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
-                // Characters 100 to 103 of schdule.
-                schdule += bitset.ToString("X4");
+                // Characters 100 to 103 of schedule.
+                schedule += bitset.ToString("X4");
             }
-            else schdule += "FFFF";
+            else schedule += "FFFF";
             // Third sab slot. For example, reference index 3 with 1 hour and 0 minutes gives
             // minuti -60 and attesa 2.
             if (sab3R1en.Checked)
@@ -552,10 +552,10 @@ namespace JalviRio
                 else if (sabRif3R1.SelectedIndex == 4) { minuti = (Int16)(sabH3R1.Value * 60 + sabM3R1.Value); attesa = 2; }
                 //State shift
                 bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
-                // Characters 104 to 107 of schdule.
-                schdule += bitset.ToString("X4");
+                // Characters 104 to 107 of schedule.
+                schedule += bitset.ToString("X4");
             }
-            else schdule += "FFFF";
+            else schedule += "FFFF";
             // Fourth sab slot, the last of all 28.
             if (sab4R1en.Checked)
             {
@@ -571,11 +571,11 @@ namespace JalviRio
                 //State shift
                 bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // Characters 108 to 111, the final word. After this step the method returns with
-                // schdule holding the whole timetable; the method itself neither validates nor
+                // schedule holding the whole timetable; the method itself neither validates nor
                 // sends it.
-                schdule += bitset.ToString("X4");
+                schedule += bitset.ToString("X4");
             }
-            else schdule += "FFFF";
+            else schedule += "FFFF";
         }
     }
 }

@@ -1,5 +1,5 @@
 /*
- * Decodes the weekly schedule held in the schdule string and copies every command into the form's
+ * Decodes the weekly schedule held in the schedule string and copies every command into the form's
  * controls. ParseSchedule reads 28 words of four hex digits each, four consecutive words per day
  * for days 0 to 6. From each word it takes a 12-bit signed minute offset, a state field and a
  * reference code, using the class's mask and shift constants. A nested switch on day and slot then
@@ -15,7 +15,7 @@ namespace JalviRio
     public partial class SchR1 : Form
     {
         /// <summary>
-        /// Fills the schedule controls from schdule, which needs at least 112 hex characters for
+        /// Fills the schedule controls from schedule, which needs at least 112 hex characters for
         /// the 28 words read here. Each word is decoded once and written to exactly one slot,
         /// chosen only by its position in the string. Nothing is returned and no error is caught: a
         /// null string, a short string or a non-hex digit surfaces as the exception from Substring
@@ -45,7 +45,7 @@ namespace JalviRio
                 // characters 52 to 55. Substring throws ArgumentOutOfRangeException once
                 // indexScript * 4 + 4 passes the string length, which stops the loop part way;
                 // characters past 112 are never read.
-                strSchedule = schdule.Substring(indexScript * 4, 4);
+                strSchedule = schedule.Substring(indexScript * 4, 4);
                 // A base-16 parse of four digits always gives 0 to 65535, so valoreComprensivo is
                 // never negative; upper and lower case letters both parse, and any other character
                 // throws FormatException.
@@ -83,7 +83,7 @@ namespace JalviRio
                 // controls.
                 switch (indexDay)
                 {
-                    // Day 0 covers indexScript 0 to 3, the first 16 characters of schdule, and
+                    // Day 0 covers indexScript 0 to 3, the first 16 characters of schedule, and
                     // writes only to the dom controls.
                     case 0:
                         switch (rigaGiorno)

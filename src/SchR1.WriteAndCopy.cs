@@ -11,7 +11,7 @@ namespace JalviRio
 		{
 			Com.ReadTimeout = 1000;
 			GenerateConfig();
-			Com.Write ("@SCH 0 " + schdule + "\r");
+			Com.Write ("@SCH 0 " + schedule + "\r");
             try
             {
                 while (true) Com.ReadByte();

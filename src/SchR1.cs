@@ -11,7 +11,7 @@ namespace JalviRio
     public partial class SchR1 : Form
     {
         SerialPort Com;
-        String schdule = "";
+        String schedule = "";
 
         BackgroundWorker refresh;
 
@@ -287,7 +287,7 @@ namespace JalviRio
                         line = line.TrimEnd('\r');
                         if (line.Length == 112)
                         {
-                            schdule = line;
+                            schedule = line;
 
                             ParseSchedule();
                         }

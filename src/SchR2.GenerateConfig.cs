@@ -1,5 +1,5 @@
 /*
- * Builds one hex string in the schdule field that holds 28 schedule slots, read from form controls
+ * Builds one hex string in the schedule field that holds 28 schedule slots, read from form controls
  * in a fixed order: the groups dom, lun, mar, mer, gio, ven and sab, each with slots 1 to 4. For
  * every slot, GenerateConfig either appends the four hex digits of a packed word or appends FFFF
  * when the slot's enable box is unchecked. A packed word ORs three things: a state bit from the
@@ -18,7 +18,7 @@ namespace JalviRio
     {
         /// <summary>
         /// Rebuilds the whole string on every call from the controls' current values and returns
-        /// nothing, so schdule is its only output. It does no range checking of its own and uses
+        /// nothing, so schedule is its only output. It does no range checking of its own and uses
         /// the H, M and Rif values as it finds them.
         /// </summary>
         private void GenerateConfig()
@@ -39,7 +39,7 @@ namespace JalviRio
             // Cleared first, so repeated calls produce a fresh string instead of appending to the
             // previous one. From here the string only grows, four characters per slot, in dom,
             // lun, mar, mer, gio, ven, sab order with slots 1 to 4 inside each group.
-            schdule = "";
+            schedule = "";
             // Slot dom 1 occupies characters 0 to 3. When its box is unchecked, none of its other
             // controls are read, so their settings have no effect on the output.
             if (dom1R2en.Checked == true)
@@ -91,7 +91,7 @@ namespace JalviRio
                 // compone il campo dal byte
                 tdata = tState << STATE_SHIFT | tRif << REFERENCE_SHIFT | tMin & MINUTE_MASK;
                 // Scrive il campo in esadecimiale........
-                schdule += (tdata).ToString("X4");
+                schedule += (tdata).ToString("X4");
             }
             else
             {
@@ -99,7 +99,7 @@ namespace JalviRio
                 // 0x1B3 as 01B3. FFFF here keeps a disabled slot the same width. A tdata needing
                 // more than 16 bits would print more digits and push every later slot out of
                 // place.
-                schdule += "FFFF";
+                schedule += "FFFF";
             }
             // Slot dom 2, characters 4 to 7. The locals are not reset after slot 1, but this slot
             // sets them all again.
@@ -138,11 +138,11 @@ namespace JalviRio
                 // compone il campo dal byte
                 tdata = tState << STATE_SHIFT | tRif << REFERENCE_SHIFT | tMin & MINUTE_MASK;
                 // Scrive il campo in esadecimiale........
-                schdule += (tdata).ToString("X4");
+                schedule += (tdata).ToString("X4");
             }
             else
             {
-                schdule += "FFFF";
+                schedule += "FFFF";
             }
             // Slot dom 3, characters 8 to 11; read only when its own box is checked, independent
             // of slots 1 and 2.
@@ -179,13 +179,13 @@ namespace JalviRio
                 // compone il campo dal byte
                 tdata = tState << STATE_SHIFT | tRif << REFERENCE_SHIFT | tMin & MINUTE_MASK;
                 // Scrive il campo in esadecimiale........
-                schdule += (tdata).ToString("X4");
+                schedule += (tdata).ToString("X4");
             }
             else
             {
                 // A disabled slot always emits exactly FFFF, whatever its St, Rif, H and M
                 // controls hold.
-                schdule += "FFFF";
+                schedule += "FFFF";
             }
             // Slot dom 4, characters 12 to 15, the last of the dom group; the lun group starts at
             // character 16.
@@ -221,11 +221,11 @@ namespace JalviRio
                 // compone il campo dal byte
                 tdata = tState << STATE_SHIFT | tRif << REFERENCE_SHIFT | tMin & MINUTE_MASK;
                 // Scrive il campo in esadecimiale........
-                schdule += (tdata).ToString("X4");
+                schedule += (tdata).ToString("X4");
             }
             else
             {
-                schdule += "FFFF";
+                schedule += "FFFF";
             }
             // Slot lun 1, characters 16 to 19. Each group spans 16 characters: four slots of four
             // digits.
@@ -263,11 +263,11 @@ namespace JalviRio
                 // compone il campo dal byte
                 tdata = tState << STATE_SHIFT | tRif << REFERENCE_SHIFT | tMin & MINUTE_MASK;
                 // Scrive il campo in esadecimiale........
-                schdule += (tdata).ToString("X4");
+                schedule += (tdata).ToString("X4");
             }
             else
             {
-                schdule += "FFFF";
+                schedule += "FFFF";
             }
             // Slot lun 2, characters 20 to 23.
             if (lun2R2en.Checked == true)
@@ -302,11 +302,11 @@ namespace JalviRio
                 // compone il campo dal byte
                 tdata = tState << STATE_SHIFT | tRif << REFERENCE_SHIFT | tMin & MINUTE_MASK;
                 // Scrive il campo in esadecimiale........
-                schdule += (tdata).ToString("X4");
+                schedule += (tdata).ToString("X4");
             }
             else
             {
-                schdule += "FFFF";
+                schedule += "FFFF";
             }
             // Slot lun 3, characters 24 to 27.
             if (lun3R2en.Checked == true)
@@ -342,11 +342,11 @@ namespace JalviRio
                 // compone il campo dal byte
                 tdata = tState << STATE_SHIFT | tRif << REFERENCE_SHIFT | tMin & MINUTE_MASK;
                 // Scrive il campo in esadecimiale........
-                schdule += (tdata).ToString("X4");
+                schedule += (tdata).ToString("X4");
             }
             else
             {
-                schdule += "FFFF";
+                schedule += "FFFF";
             }
             // Slot lun 4, characters 28 to 31, closing the lun group.
             if (lun4R2en.Checked == true)
@@ -380,13 +380,13 @@ namespace JalviRio
                 // compone il campo dal byte
                 tdata = tState << STATE_SHIFT | tRif << REFERENCE_SHIFT | tMin & MINUTE_MASK;
                 // Scrive il campo in esadecimiale........
-                schdule += (tdata).ToString("X4");
+                schedule += (tdata).ToString("X4");
             }
             else
             {
                 // The same FFFF marker as every disabled slot, so each slot keeps its fixed offset
                 // in the string either way.
-                schdule += "FFFF";
+                schedule += "FFFF";
             }
             // Slot mar 1 starts the third group at character 32.
             if (mar1R2en.Checked == true)
@@ -421,11 +421,11 @@ namespace JalviRio
                 // compone il campo dal byte
                 tdata = tState << STATE_SHIFT | tRif << REFERENCE_SHIFT | tMin & MINUTE_MASK;
                 // Scrive il campo in esadecimiale........
-                schdule += (tdata).ToString("X4");
+                schedule += (tdata).ToString("X4");
             }
             else
             {
-                schdule += "FFFF";
+                schedule += "FFFF";
             }
             // Slot mar 2, characters 36 to 39.
             if (mar2R2en.Checked == true)
@@ -460,11 +460,11 @@ namespace JalviRio
                 // compone il campo dal byte
                 tdata = tState << STATE_SHIFT | tRif << REFERENCE_SHIFT | tMin & MINUTE_MASK;
                 // Scrive il campo in esadecimiale........
-                schdule += (tdata).ToString("X4");
+                schedule += (tdata).ToString("X4");
             }
             else
             {
-                schdule += "FFFF";
+                schedule += "FFFF";
             }
             // Slot mar 3, characters 40 to 43.
             if (mar3R2en.Checked == true)
@@ -500,11 +500,11 @@ namespace JalviRio
                 // compone il campo dal byte
                 tdata = tState << STATE_SHIFT | tRif << REFERENCE_SHIFT | tMin & MINUTE_MASK;
                 // Scrive il campo in esadecimiale........
-                schdule += (tdata).ToString("X4");
+                schedule += (tdata).ToString("X4");
             }
             else
             {
-                schdule += "FFFF";
+                schedule += "FFFF";
             }
             // Slot mar 4, characters 44 to 47, closing the mar group.
             if (mar4R2en.Checked == true)
@@ -540,11 +540,11 @@ namespace JalviRio
                 // compone il campo dal byte
                 tdata = tState << STATE_SHIFT | tRif << REFERENCE_SHIFT | tMin & MINUTE_MASK;
                 // Scrive il campo in esadecimiale........
-                schdule += (tdata).ToString("X4");
+                schedule += (tdata).ToString("X4");
             }
             else
             {
-                schdule += "FFFF";
+                schedule += "FFFF";
             }
             // Slot mer 1 starts the fourth group at character 48.
             if (mer1R2en.Checked == true)
@@ -581,11 +581,11 @@ namespace JalviRio
                 // compone il campo dal byte
                 tdata = tState << STATE_SHIFT | tRif << REFERENCE_SHIFT | tMin & MINUTE_MASK;
                 // Scrive il campo in esadecimiale........
-                schdule += (tdata).ToString("X4");
+                schedule += (tdata).ToString("X4");
             }
             else
             {
-                schdule += "FFFF";
+                schedule += "FFFF";
             }
             // Slot mer 2, characters 52 to 55.
             if (mer2R2en.Checked == true)
@@ -620,11 +620,11 @@ namespace JalviRio
                 // compone il campo dal byte
                 tdata = tState << STATE_SHIFT | tRif << REFERENCE_SHIFT | tMin & MINUTE_MASK;
                 // Scrive il campo in esadecimiale........
-                schdule += (tdata).ToString("X4");
+                schedule += (tdata).ToString("X4");
             }
             else
             {
-                schdule += "FFFF";
+                schedule += "FFFF";
             }
             // Slot mer 3, characters 56 to 59.
             if (mer3R2en.Checked == true)
@@ -659,11 +659,11 @@ namespace JalviRio
                 // compone il campo dal byte
                 tdata = tState << STATE_SHIFT | tRif << REFERENCE_SHIFT | tMin & MINUTE_MASK;
                 // Scrive il campo in esadecimiale........
-                schdule += (tdata).ToString("X4");
+                schedule += (tdata).ToString("X4");
             }
             else
             {
-                schdule += "FFFF";
+                schedule += "FFFF";
             }
             // Slot mer 4, characters 60 to 63, closing the mer group.
             if (mer4R2en.Checked == true)
@@ -699,11 +699,11 @@ namespace JalviRio
                 // compone il campo dal byte
                 tdata = tState << STATE_SHIFT | tRif << REFERENCE_SHIFT | tMin & MINUTE_MASK;
                 // Scrive il campo in esadecimiale........
-                schdule += (tdata).ToString("X4");
+                schedule += (tdata).ToString("X4");
             }
             else
             {
-                schdule += "FFFF";
+                schedule += "FFFF";
             }
             // Slot gio 1 starts the fifth group at character 64.
             if (gio1R2en.Checked == true)
@@ -738,11 +738,11 @@ namespace JalviRio
                 // compone il campo dal byte
                 tdata = tState << STATE_SHIFT | tRif << REFERENCE_SHIFT | tMin & MINUTE_MASK;
                 // Scrive il campo in esadecimiale........
-                schdule += (tdata).ToString("X4");
+                schedule += (tdata).ToString("X4");
             }
             else
             {
-                schdule += "FFFF";
+                schedule += "FFFF";
             }
             // Slot gio 2, characters 68 to 71.
             if (gio2R2en.Checked == true)
@@ -778,11 +778,11 @@ namespace JalviRio
                 // compone il campo dal byte
                 tdata = tState << STATE_SHIFT | tRif << REFERENCE_SHIFT | tMin & MINUTE_MASK;
                 // Scrive il campo in esadecimiale........
-                schdule += (tdata).ToString("X4");
+                schedule += (tdata).ToString("X4");
             }
             else
             {
-                schdule += "FFFF";
+                schedule += "FFFF";
             }
             // Slot gio 3, characters 72 to 75.
             if (gio3R2en.Checked == true)
@@ -817,11 +817,11 @@ namespace JalviRio
                 // compone il campo dal byte
                 tdata = tState << STATE_SHIFT | tRif << REFERENCE_SHIFT | tMin & MINUTE_MASK;
                 // Scrive il campo in esadecimiale........
-                schdule += (tdata).ToString("X4");
+                schedule += (tdata).ToString("X4");
             }
             else
             {
-                schdule += "FFFF";
+                schedule += "FFFF";
             }
             // Slot gio 4, characters 76 to 79, closing the gio group.
             if (gio4R2en.Checked == true)
@@ -856,11 +856,11 @@ namespace JalviRio
                 // compone il campo dal byte
                 tdata = tState << STATE_SHIFT | tRif << REFERENCE_SHIFT | tMin & MINUTE_MASK;
                 // Scrive il campo in esadecimiale........
-                schdule += (tdata).ToString("X4");
+                schedule += (tdata).ToString("X4");
             }
             else
             {
-                schdule += "FFFF";
+                schedule += "FFFF";
             }
             // Slot ven 1 starts the sixth group at character 80.
             if (ven1R2en.Checked == true)
@@ -895,11 +895,11 @@ namespace JalviRio
                 // compone il campo dal byte
                 tdata = tState << STATE_SHIFT | tRif << REFERENCE_SHIFT | tMin & MINUTE_MASK;
                 // Scrive il campo in esadecimiale........
-                schdule += (tdata).ToString("X4");
+                schedule += (tdata).ToString("X4");
             }
             else
             {
-                schdule += "FFFF";
+                schedule += "FFFF";
             }
             // Slot ven 2, characters 84 to 87.
             if (ven2R2en.Checked == true)
@@ -934,11 +934,11 @@ namespace JalviRio
                 // compone il campo dal byte
                 tdata = tState << STATE_SHIFT | tRif << REFERENCE_SHIFT | tMin & MINUTE_MASK;
                 // Scrive il campo in esadecimiale........
-                schdule += (tdata).ToString("X4");
+                schedule += (tdata).ToString("X4");
             }
             else
             {
-                schdule += "FFFF";
+                schedule += "FFFF";
             }
             // Slot ven 3, characters 88 to 91.
             if (ven3R2en.Checked == true)
@@ -973,11 +973,11 @@ namespace JalviRio
                 // compone il campo dal byte
                 tdata = tState << STATE_SHIFT | tRif << REFERENCE_SHIFT | tMin & MINUTE_MASK;
                 // Scrive il campo in esadecimiale........
-                schdule += (tdata).ToString("X4");
+                schedule += (tdata).ToString("X4");
             }
             else
             {
-                schdule += "FFFF";
+                schedule += "FFFF";
             }
             // Slot ven 4, characters 92 to 95, closing the ven group.
             if (ven4R2en.Checked == true)
@@ -1012,11 +1012,11 @@ namespace JalviRio
                 // compone il campo dal byte
                 tdata = tState << STATE_SHIFT | tRif << REFERENCE_SHIFT | tMin & MINUTE_MASK;
                 // Scrive il campo in esadecimiale........
-                schdule += (tdata).ToString("X4");
+                schedule += (tdata).ToString("X4");
             }
             else
             {
-                schdule += "FFFF";
+                schedule += "FFFF";
             }
             // Slot sab 1 starts the last group at character 96.
             if (sab1R2en.Checked == true)
@@ -1051,11 +1051,11 @@ namespace JalviRio
                 // compone il campo dal byte
                 tdata = tState << STATE_SHIFT | tRif << REFERENCE_SHIFT | tMin & MINUTE_MASK;
                 // Scrive il campo in esadecimiale........
-                schdule += (tdata).ToString("X4");
+                schedule += (tdata).ToString("X4");
             }
             else
             {
-                schdule += "FFFF";
+                schedule += "FFFF";
             }
             // Slot sab 2, characters 100 to 103.
             if (sab2R2en.Checked == true)
@@ -1090,11 +1090,11 @@ namespace JalviRio
                 // compone il campo dal byte
                 tdata = tState << STATE_SHIFT | tRif << REFERENCE_SHIFT | tMin & MINUTE_MASK;
                 // Scrive il campo in esadecimiale........
-                schdule += (tdata).ToString("X4");
+                schedule += (tdata).ToString("X4");
             }
             else
             {
-                schdule += "FFFF";
+                schedule += "FFFF";
             }
             // Slot sab 3, characters 104 to 107.
             if (sab3R2en.Checked == true)
@@ -1129,13 +1129,13 @@ namespace JalviRio
                 // compone il campo dal byte
                 tdata = tState << STATE_SHIFT | tRif << REFERENCE_SHIFT | tMin & MINUTE_MASK;
                 // Scrive il campo in esadecimiale........
-                schdule += (tdata).ToString("X4");
+                schedule += (tdata).ToString("X4");
             }
             else
             {
-                schdule += "FFFF";
+                schedule += "FFFF";
             }
-            // Slot sab 4, characters 108 to 111, the last slot. After it, schdule holds all 28
+            // Slot sab 4, characters 108 to 111, the last slot. After it, schedule holds all 28
             // slots, 112 characters when every word fits in four digits.
             if (sab4R2en.Checked == true)
             {
@@ -1168,13 +1168,13 @@ namespace JalviRio
                 // compone il campo dal byte
                 tdata = tState << STATE_SHIFT | tRif << REFERENCE_SHIFT | tMin & MINUTE_MASK;
                 // Scrive il campo in esadecimiale........
-                schdule += (tdata).ToString("X4");
+                schedule += (tdata).ToString("X4");
             }
             else
             {
-                // The final append; nothing follows it, so schdule is complete when the method
+                // The final append; nothing follows it, so schedule is complete when the method
                 // returns.
-                schdule += "FFFF";
+                schedule += "FFFF";
             }
         }
     }

@@ -1,5 +1,5 @@
 /*
- * Decodes a packed weekly timer table, held in the schdule string, into the form's per-day timer
+ * Decodes a packed weekly timer table, held in the schedule string, into the form's per-day timer
  * controls. ParseSchedule walks 28 four-character hex words in order. It splits each word into a
  * signed minute offset, an on/off state and a reference code. The word's position then picks one
  * of seven day control groups (dom, lun, mar, mer, gio, ven, sab) and one of four timer slots
@@ -14,7 +14,7 @@ namespace JalviRio
     public partial class SchR2 : Form
     {
         /// <summary>
-        /// Fills the controls from schdule, which needs at least 112 hex characters. Substring
+        /// Fills the controls from schedule, which needs at least 112 hex characters. Substring
         /// throws ArgumentOutOfRangeException when the string is shorter, and Convert.ToInt32
         /// throws FormatException on a non-hex word. If an exception stops the parse partway, the
         /// slots already handled stay written. Characters past the 112th are ignored.
@@ -41,7 +41,7 @@ namespace JalviRio
             for (int s = 0; s < 28; s++)
             {
                 //get schedule word string and convert it into an int
-                value = Convert.ToInt32(schdule.Substring(s * 4, 4), 16);
+                value = Convert.ToInt32(schedule.Substring(s * 4, 4), 16);
 
                 // Day-major order: for s = 13, di is 3 and ti is 1, which is the second timer of
                 // the fourth group.

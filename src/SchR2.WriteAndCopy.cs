@@ -9,7 +9,7 @@ namespace JalviRio
         {
             Com.ReadTimeout=1000;
             GenerateConfig();
-            Com.Write("@SCH 1 "+schdule+'\r');
+            Com.Write("@SCH 1 "+schedule+'\r');
 
             try
             {

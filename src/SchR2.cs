@@ -10,7 +10,7 @@ namespace JalviRio
     public partial class SchR2 : Form
     {
         SerialPort Com;
-        string schdule = "";
+        string schedule = "";
         private readonly UTF8Encoding encoding = new UTF8Encoding();
         private int STATE_MASK = 0x8000;
         private int REFERENCE_SHIFT = 12;
@@ -71,7 +71,7 @@ namespace JalviRio
                         resp = resp.TrimEnd('\n').TrimEnd('\r');
                         if (resp.Length == 112)
                         {
-                            schdule = resp;
+                            schedule = resp;
                             ParseSchedule();
                         }
                         start = false;

@@ -11,7 +11,7 @@ namespace JalviRio
     {
         SerialPort Com;
         byte readByte;
-        string schdule = "";
+        string schedule = "";
         private readonly UTF8Encoding encoding = new UTF8Encoding();
         private int STATE_MASK = 0x8000;
         private int REFERENCE_SHIFT = 12;
@@ -72,7 +72,7 @@ namespace JalviRio
                         resp = resp.TrimEnd('\n').TrimEnd('\r');
                         if (resp.Length == 112)
                         {
-                            schdule = resp;
+                            schedule = resp;
                             ParseSchedule();
                         }
                         start = false;
@@ -83,7 +83,7 @@ namespace JalviRio
             };
         }
 
-        //decodes the 28 words of schdule (7 days from Sunday, 4 timers a day) into the controls
+        //decodes the 28 words of schedule (7 days from Sunday, 4 timers a day) into the controls
         private void ParseSchedule()
         {
             int di;         //daily timer index (0=dom, 1=lun, ..., 6=sab)
@@ -96,7 +96,7 @@ namespace JalviRio
             for (int s = 0; s < 28; s++)
             {
                 //get schedule word string and convert it into an int
-                value = Convert.ToInt32(schdule.Substring(s * 4, 4), 16);
+                value = Convert.ToInt32(schedule.Substring(s * 4, 4), 16);
 
                 di = s / 4;       //current day (index)
                 ti = s % 4;       //timer index (0->3)

@@ -112,10 +112,10 @@ namespace JalviRio.Tests
                     port.Open();
                     foreach (var f in new Form[] { new SchR1(port, new BackgroundWorker()), new SchR2(port, new BackgroundWorker()) })
                     {
-                        Ui.Set(f, "schdule", Week);
+                        Ui.Set(f, "schedule", Week);
                         Ui.Call(f, "ParseSchedule");
                         Ui.Call(f, "GenerateConfig");
-                        Assert.Equal(Week, Ui.Get<string>(f, "schdule"));
+                        Assert.Equal(Week, Ui.Get<string>(f, "schedule"));
                         f.Dispose();
                     }
                 }
@@ -137,7 +137,7 @@ namespace JalviRio.Tests
                 foreach (var relay in new[] { "1", "2", "3", "4" })
                 {
                     Ui.Click(main, "schedRel" + relay + "_Click");
-                    Assert.Equal("", Ui.Get<string>(Ui.Get<Form>(main, "mySchedR" + relay), "schdule"));
+                    Assert.Equal("", Ui.Get<string>(Ui.Get<Form>(main, "mySchedR" + relay), "schedule"));
                 }
                 wake.WaitForExit();
             });

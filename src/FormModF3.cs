@@ -29,9 +29,8 @@ namespace JalviRio
             {
                 double v;
                 if (!Double.TryParse(SetF3Val.Text.Replace(',', '.'), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out v)) return;
-                String ppp = "@par " + Par + " " + String.Format(System.Globalization.CultureInfo.InvariantCulture.NumberFormat, "{0:0.000}", v) + "\r";
                 Com.ReadTimeout = 1000;
-                Com.Write(ppp);
+                Com.Write("@par " + Par + " " + String.Format(System.Globalization.CultureInfo.InvariantCulture.NumberFormat, "{0:0.000}", v) + "\r");
                 try
                 {
                     while (true)
@@ -59,7 +58,7 @@ namespace JalviRio
 
         void _KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 SetF3_Click(sender, e);
             }

@@ -27,9 +27,8 @@ namespace JalviRio
             {
                 double v;
                 if (!Double.TryParse(SetLonVal.Text.Replace(',', '.'), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out v)) return;
-                String ppp = "@lon " + (int)Math.Round(v * 1000000.0) + "\r";
                 Com.ReadTimeout = 1000;
-                Com.Write(ppp);
+                Com.Write("@lon " + (int)Math.Round(v * 1000000.0) + "\r");
                 try
                 {
                     while (true)
@@ -57,7 +56,7 @@ namespace JalviRio
 
         void _KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 SetLon_Click(sender, e);
             }

@@ -25,9 +25,8 @@ namespace JalviRio
         {
             if (Maggiore.Checked || Minore.Checked)
             {
-                String ppp = "@pwa isMajor " + (Maggiore.Checked ? 1 : 0) + "\r";
                 Com.ReadTimeout = 1000;
-                Com.Write(ppp);
+                Com.Write("@pwa isMajor " + (Maggiore.Checked ? 1 : 0) + "\r");
                 try
                 {
                     while (true)

@@ -26,9 +26,8 @@ namespace JalviRio
             {
                 int soglia;
                 if (!Int32.TryParse(SetThresholdVal.Text, out soglia)) return;
-                String ppp = "@pwa PowerThreshold " + soglia + "\r";
                 Com.ReadTimeout = 1000;
-                Com.Write(ppp);
+                Com.Write("@pwa PowerThreshold " + soglia + "\r");
                 try
                 {
                     while (true)
@@ -56,7 +55,7 @@ namespace JalviRio
 
         void _KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 SetThreshold_Click(sender, e);
             }

@@ -25,9 +25,8 @@ namespace JalviRio
         {
             if (SetStartHour.Text.Length > 0 && SetStartMinute.Text.Length > 0)
             {
-                String ppp = "@pwa start " + (SetStartHour.Value * 60 + SetStartMinute.Value) + "\r";
                 Com.ReadTimeout = 1000;
-                Com.Write(ppp);
+                Com.Write("@pwa start " + (SetStartHour.Value * 60 + SetStartMinute.Value) + "\r");
                 try
                 {
                     while (true)
@@ -55,7 +54,7 @@ namespace JalviRio
 
         void _KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 SetStart_Click(sender, e);
             }

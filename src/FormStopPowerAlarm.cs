@@ -25,9 +25,8 @@ namespace JalviRio
         {
             if (SetStopHour.Text.Length > 0 && SetStopMinute.Text.Length > 0)
             {
-                String ppp = "@pwa stop " + (SetStopHour.Value * 60 + SetStopMinute.Value) + "\r";
                 Com.ReadTimeout = 1000;
-                Com.Write(ppp);
+                Com.Write("@pwa stop " + (SetStopHour.Value * 60 + SetStopMinute.Value) + "\r");
                 try
                 {
                     while (true)
@@ -55,7 +54,7 @@ namespace JalviRio
 
         void _KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 SetStop_Click(sender, e);
             }

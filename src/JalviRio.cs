@@ -139,7 +139,7 @@ namespace JalviRio
             byte incomingChar;
             Byte[] buffer = new Byte[2048];
             Byte[] resp;
-            int timeouts = 0;
+            int count = 0;
             string strMessageReceived;
 
 
@@ -149,8 +149,8 @@ namespace JalviRio
                 while (true)
                 {
                     incomingChar = (byte)SerialPort.ReadByte();
-                    buffer[timeouts] = incomingChar;
-                    timeouts++;
+                    buffer[count] = incomingChar;
+                    count++;
                 }
             }
             catch (TimeoutException ex)
@@ -158,11 +158,11 @@ namespace JalviRio
                 SerialPort.DiscardInBuffer();
                 //copiando il buffer in un vettore piu' piccolo costruisco la strMessageReceived
 
-                resp = new Byte[timeouts];
-                timeouts = 0;
-                for (; timeouts < resp.Length; timeouts++)
+                resp = new Byte[count];
+                count = 0;
+                for (; count < resp.Length; count++)
                 {
-                    resp[timeouts] = buffer[timeouts];
+                    resp[count] = buffer[count];
                 }
                
                 strMessageReceived = encoding.GetString(resp);
@@ -170,7 +170,7 @@ namespace JalviRio
             return strMessageReceived;         
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void JalviRio_Load(object sender, EventArgs e)
         {
         }
 
@@ -602,7 +602,7 @@ namespace JalviRio
         private void UpdateLatitude()
         {
             double lat;
-            lat = (double)Latitude / (double)1000000.0;
+            lat = Latitude / 1000000.0;
         }
 
         private void GetLongitude()
@@ -628,7 +628,7 @@ namespace JalviRio
         private void UpdateLongitude()
         {
             double lon;
-            lon = (double)Longitude / (double)1000000.0;
+            lon = Longitude / 1000000.0;
 
         }
 
@@ -702,7 +702,7 @@ namespace JalviRio
 
         private void ModF1_Click(object sender, EventArgs e)
         {
-            int idMode = -1;
+            int idPar = -1;
             string value = "";
             string unit = "";
 
@@ -711,13 +711,13 @@ namespace JalviRio
             {
                 if (_par.label != null && _par.label.Contains("F1"))
                 {
-                    idMode = _par.id;
+                    idPar = _par.id;
                     unit = _par.unit;
                     break;
                 }
                 else if (_par.label != null && _par.label.Contains("Energia Prodotta"))
                 {
-                    idMode = _par.id;
+                    idPar = _par.id;
                     unit = _par.unit;
                     break;
                 }
@@ -737,7 +737,7 @@ namespace JalviRio
                 }
             }
 
-            if (idMode != -1)
+            if (idPar != -1)
             {
                 if (this.refresh.WorkerSupportsCancellation == true)
                 {
@@ -748,11 +748,11 @@ namespace JalviRio
                 {
                     if (Consumo)
                     {
-                        myFormF1 = new FormModF1(SerialPort, idMode, refresh, value, "Contatore Energetico F1", unit);
+                        myFormF1 = new FormModF1(SerialPort, idPar, refresh, value, "Contatore Energetico F1", unit);
                     }
                     else
                     {
-                        myFormF1 = new FormModF1(SerialPort, idMode, refresh, value, "Contatore Energetico", unit);
+                        myFormF1 = new FormModF1(SerialPort, idPar, refresh, value, "Contatore Energetico", unit);
                     }
                 }
                 if (Consumo)
@@ -773,7 +773,7 @@ namespace JalviRio
 
         private void ModF2_Click(object sender, EventArgs e)
         {
-            int idMode = -1;
+            int idPar = -1;
             string value = "";
             string unit = "";
 
@@ -782,7 +782,7 @@ namespace JalviRio
             {
                 if (_par.label != null && _par.label.Contains("F2"))
                 {
-                    idMode = _par.id;
+                    idPar = _par.id;
                     unit = _par.unit;
                     break;
                 }
@@ -797,7 +797,7 @@ namespace JalviRio
                 }
             }
 
-            if (idMode != -1)
+            if (idPar != -1)
             {
                 if (this.refresh.WorkerSupportsCancellation == true)
                 {
@@ -806,7 +806,7 @@ namespace JalviRio
                 while (refreshRunning == true) ;
                 if (myFormF2 == null || myFormF2.IsDisposed)
                 {
-                    myFormF2 = new FormModF2(SerialPort, idMode, refresh, value, "Contatore Energetico F2", unit);
+                    myFormF2 = new FormModF2(SerialPort, idPar, refresh, value, "Contatore Energetico F2", unit);
                 }
 
                 myFormF2.Show();
@@ -817,7 +817,7 @@ namespace JalviRio
 
         private void ModF3_Click(object sender, EventArgs e)
         {
-            int idMode = -1;
+            int idPar = -1;
             string value = "";
             string unit = "";
 
@@ -826,7 +826,7 @@ namespace JalviRio
             {
                 if (_par.label != null && _par.label.Contains("F3"))
                 {
-                    idMode = _par.id;
+                    idPar = _par.id;
                     unit = _par.unit;
                     break;
                 }
@@ -841,7 +841,7 @@ namespace JalviRio
                 }
             }
 
-            if (idMode != -1)
+            if (idPar != -1)
             {
                 if (this.refresh.WorkerSupportsCancellation == true)
                 {
@@ -850,7 +850,7 @@ namespace JalviRio
                 while (refreshRunning == true) ;
                 if (myFormF3 == null || myFormF3.IsDisposed)
                 {
-                    myFormF3 = new FormModF3(SerialPort, idMode, refresh, value, "Contatore Energetico F3", unit);
+                    myFormF3 = new FormModF3(SerialPort, idPar, refresh, value, "Contatore Energetico F3", unit);
                 }
 
                 myFormF3.Show();
@@ -859,7 +859,7 @@ namespace JalviRio
         }
         private void ModWhi_Click(object sender, EventArgs e)
         {
-            int idMode = -1;
+            int idPar = -1;
             string value = "";
             string unit = "";
 
@@ -868,7 +868,7 @@ namespace JalviRio
             {
                 if (_par.label != null && _par.label.Contains("mpulso"))
                 {
-                    idMode = _par.id;
+                    idPar = _par.id;
                     unit = _par.unit;
                     break;
                 }
@@ -883,7 +883,7 @@ namespace JalviRio
                 }
             }
 
-            if (idMode != -1)
+            if (idPar != -1)
             {
                 if (this.refresh.WorkerSupportsCancellation == true)
                 {
@@ -892,7 +892,7 @@ namespace JalviRio
                 while (refreshRunning == true) ;
                 if (myFormWhi == null || myFormWhi.IsDisposed)
                 {
-                    myFormWhi = new FormModWhi(SerialPort, idMode, refresh, value, "Wh/Impulso", unit);
+                    myFormWhi = new FormModWhi(SerialPort, idPar, refresh, value, "Wh/Impulso", unit);
                 }
 
                 myFormWhi.Show();
@@ -902,7 +902,7 @@ namespace JalviRio
 
         private void ModPotNom_Click(object sender, EventArgs e)
         {
-            int idMode = -1;
+            int idPar = -1;
             string value = "";
             string unit = "";
 
@@ -910,7 +910,7 @@ namespace JalviRio
             {
                 if (_par.label != null && _par.label.Contains("Potenza Nominale"))
                 {
-                    idMode = _par.id;
+                    idPar = _par.id;
                     unit = _par.unit;
                     break;
                 }
@@ -928,7 +928,7 @@ namespace JalviRio
                 }
             }
 
-            if (idMode != -1)
+            if (idPar != -1)
             {
                 if (this.refresh.WorkerSupportsCancellation == true)
                 {
@@ -939,11 +939,11 @@ namespace JalviRio
                 {
                     if (Consumo)
                     {
-                        myFormPotNom = new FormModPotNom(SerialPort, idMode, refresh, value, "Potenza Contatore", unit);
+                        myFormPotNom = new FormModPotNom(SerialPort, idPar, refresh, value, "Potenza Contatore", unit);
                     }
                     else
                     {
-                        myFormPotNom = new FormModPotNom(SerialPort, idMode, refresh, value, "Potenza Impianto", unit);
+                        myFormPotNom = new FormModPotNom(SerialPort, idPar, refresh, value, "Potenza Impianto", unit);
                     }
                 }
 
@@ -954,7 +954,7 @@ namespace JalviRio
 
         private void ModEnPrice_Click(object sender, EventArgs e)
         {
-            int idMode = -1;
+            int idPar = -1;
             string value = "";
             string unit = "";
 
@@ -962,7 +962,7 @@ namespace JalviRio
             {
                 if (_par.label != null && _par.label.Contains("Prezzo"))
                 {
-                    idMode = _par.id;
+                    idPar = _par.id;
                     unit = _par.unit;
                     break;
                 }
@@ -977,7 +977,7 @@ namespace JalviRio
                 }
             }
 
-            if (idMode != -1)
+            if (idPar != -1)
             {
                 if (this.refresh.WorkerSupportsCancellation == true)
                 {
@@ -988,11 +988,11 @@ namespace JalviRio
                 {
                     if (Consumo)
                     {
-                        myFormEnPrice = new FormModEnPrice(SerialPort, idMode, refresh, value, "Prezzo Medio Energia", unit);
+                        myFormEnPrice = new FormModEnPrice(SerialPort, idPar, refresh, value, "Prezzo Medio Energia", unit);
                     }
                     else
                     {
-                        myFormEnPrice = new FormModEnPrice(SerialPort, idMode, refresh, value, "Prezzo Energia Prodotta", unit);
+                        myFormEnPrice = new FormModEnPrice(SerialPort, idPar, refresh, value, "Prezzo Energia Prodotta", unit);
                     }
                 }
 
@@ -1003,7 +1003,7 @@ namespace JalviRio
 
         private void ModEqCO2_Click(object sender, EventArgs e)
         {
-            int idMode = -1;
+            int idPar = -1;
             string value = "";
             string unit = "";
 
@@ -1012,7 +1012,7 @@ namespace JalviRio
             {
                 if (_par.label != null && _par.label.Contains("Equivalenza"))
                 {
-                    idMode = _par.id;
+                    idPar = _par.id;
                     unit = _par.unit;
                     break;
                 }
@@ -1027,7 +1027,7 @@ namespace JalviRio
                 }
             }
 
-            if (idMode != -1)
+            if (idPar != -1)
             {
                 if (this.refresh.WorkerSupportsCancellation == true)
                 {
@@ -1036,7 +1036,7 @@ namespace JalviRio
                 while (refreshRunning == true) ;
                 if (myFormEqCO2 == null || myFormEqCO2.IsDisposed)
                 {
-                    myFormEqCO2 = new FormModEqCO2(SerialPort, idMode, refresh, value, "Equivalenza CO2", unit);
+                    myFormEqCO2 = new FormModEqCO2(SerialPort, idPar, refresh, value, "Equivalenza CO2", unit);
                 }
 
                 myFormEqCO2.Show();
@@ -1046,7 +1046,7 @@ namespace JalviRio
 
         private void ModThrPower_Click(object sender, EventArgs e)
         {
-            int idMode = -1;
+            int idPar = -1;
             string value = "";
             string unit = "";
 
@@ -1055,7 +1055,7 @@ namespace JalviRio
             {
                 if (_par.label != null && _par.label.Contains("Soglia"))
                 {
-                    idMode = _par.id;
+                    idPar = _par.id;
                     unit = _par.unit;
                     break;
                 }
@@ -1070,7 +1070,7 @@ namespace JalviRio
                 }
             }
 
-            if (idMode != -1)
+            if (idPar != -1)
             {
                 if (this.refresh.WorkerSupportsCancellation == true)
                 {
@@ -1079,7 +1079,7 @@ namespace JalviRio
                 while (refreshRunning == true) ;
                 if (myFormThrPower == null || myFormThrPower.IsDisposed)
                 {
-                    myFormThrPower = new FormModThrPower(SerialPort, idMode, refresh, value, "Soglia Potenza Minima", unit);
+                    myFormThrPower = new FormModThrPower(SerialPort, idPar, refresh, value, "Soglia Potenza Minima", unit);
                 }
 
                 myFormThrPower.Show();
@@ -1257,7 +1257,7 @@ namespace JalviRio
         private void modLat_Click(object sender, EventArgs e)
         {
             double latitude;
-            latitude = (double)Latitude / 1000000.0;
+            latitude = Latitude / 1000000.0;
             string sLatitude = string.Format(CultureInfo.InvariantCulture.NumberFormat,"{0:0.000000}", latitude);
             if (this.refresh.WorkerSupportsCancellation == true)
             {
@@ -1278,7 +1278,7 @@ namespace JalviRio
         private void modLon_Click(object sender, EventArgs e)
         {
             double longitude;
-            longitude = (double)Longitude / 1000000.0;
+            longitude = Longitude / 1000000.0;
             string sLongitude = string.Format(CultureInfo.InvariantCulture.NumberFormat, "{0:0.000000}", longitude);
             if (this.refresh.WorkerSupportsCancellation == true)
             {
@@ -1364,10 +1364,6 @@ namespace JalviRio
 
         private void ModIsMajorPowerAlarm_Click(object sender, EventArgs e)
         {
-
-            bool isMajorPowerAlarm = powerIsMajor;
-            
-    
             if (this.refresh.WorkerSupportsCancellation == true)
             {
                 this.refresh.CancelAsync();
@@ -1377,7 +1373,7 @@ namespace JalviRio
             if (myPowerIsMajorAlarm == null || myPowerIsMajorAlarm.IsDisposed)
             {
 
-                myPowerIsMajorAlarm = new FormPowerIsMajorAlarm(SerialPort, refresh, isMajorPowerAlarm, "maggiore/minore");
+                myPowerIsMajorAlarm = new FormPowerIsMajorAlarm(SerialPort, refresh, powerIsMajor, "maggiore/minore");
             }
 
             myPowerIsMajorAlarm.Show();

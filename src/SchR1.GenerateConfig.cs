@@ -17,7 +17,7 @@ namespace JalviRio
     {
         /// <summary>
         /// Rebuilds schedule from the current control values and writes nothing else. Every slot
-        /// follows the same steps. First, state list index 0 gives sign 1 and any other index gives
+        /// follows the same steps. First, state list index 0 gives stato 1 and any other index gives
         /// 0. Next, the reference list picks a reference code and decides whether the minute count
         /// is negated. Finally, the three parts are combined with the shift and mask constants and
         /// formatted with "X4". With 28 slots of four characters each, the string is 112 characters
@@ -33,12 +33,12 @@ namespace JalviRio
             Int16 minuti = 0;
             // State bit. Every enabled slot assigns it afresh: 1 when the state list is at index
             // 0, and 0 for any other index, including -1 when nothing is selected.
-            int sign = 0;
+            int stato = 0;
             // Reference code. Index 0, or -1 when nothing is selected, gives 0, indexes 1 and 2
             // give 1, and indexes 3 and 4 give 2; the odd index of each pair negates the minutes.
             // This local and minuti are shared by all 28 slots and never reset between them, but
             // every enabled slot sets both again.
-            int attesa = 0;
+            int riferimento = 0;
             // Packed word for one slot, formatted right after it is built. An Off event at 0 hours
             // 0 minutes with reference index 0 packs to 0 whatever the constants are, and is
             // written as "0000".
@@ -49,17 +49,17 @@ namespace JalviRio
             //Dom
             if (dom1R1en.Checked)
             {
-                //sign
-                if (domSt1R1.SelectedIndex == 0) sign = 1; //1=On
-                else sign = 0; //0=Off
+                //stato
+                if (domSt1R1.SelectedIndex == 0) stato = 1; //1=On
+                else stato = 0; //0=Off
                 //Tempo di attesa
-                if (domRif1R1.SelectedIndex <= 0) { minuti = (Int16)(domH1R1.Value * 60 + domM1R1.Value); attesa = 0; }
-                else if (domRif1R1.SelectedIndex == 1) { minuti = (Int16)(-(domH1R1.Value * 60 + domM1R1.Value)); attesa = 1; }
-                else if (domRif1R1.SelectedIndex == 2) { minuti = (Int16)(domH1R1.Value * 60 + domM1R1.Value); attesa = 1; }
-                else if (domRif1R1.SelectedIndex == 3) { minuti = (Int16)(-(domH1R1.Value * 60 + domM1R1.Value)); attesa = 2; }
-                else if (domRif1R1.SelectedIndex == 4) { minuti = (Int16)(domH1R1.Value * 60 + domM1R1.Value); attesa = 2; }
+                if (domRif1R1.SelectedIndex <= 0) { minuti = (Int16)(domH1R1.Value * 60 + domM1R1.Value); riferimento = 0; }
+                else if (domRif1R1.SelectedIndex == 1) { minuti = (Int16)(-(domH1R1.Value * 60 + domM1R1.Value)); riferimento = 1; }
+                else if (domRif1R1.SelectedIndex == 2) { minuti = (Int16)(domH1R1.Value * 60 + domM1R1.Value); riferimento = 1; }
+                else if (domRif1R1.SelectedIndex == 3) { minuti = (Int16)(-(domH1R1.Value * 60 + domM1R1.Value)); riferimento = 2; }
+                else if (domRif1R1.SelectedIndex == 4) { minuti = (Int16)(domH1R1.Value * 60 + domM1R1.Value); riferimento = 2; }
                 //State shift
-                bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
+                bitset = (stato << STATE_SHIFT) | (riferimento << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // Characters 0 to 3 hold the first dom slot. In general, slot k of group g, both
                 // counted from 0, starts at character (g*4 + k)*4.
                 schedule += bitset.ToString("X4");
@@ -69,36 +69,36 @@ namespace JalviRio
             // filled while slot 1 is "FFFF"; enabled slots need not be contiguous.
             if (dom2R1en.Checked)
             {
-                //sign
-                if (domSt2R1.SelectedIndex == 0) sign = 1; //1=On
-                else sign = 0; //0=Off
+                //stato
+                if (domSt2R1.SelectedIndex == 0) stato = 1; //1=On
+                else stato = 0; //0=Off
                 //Tempo di attesa
-                if (domRif2R1.SelectedIndex <= 0) { minuti = (Int16)(domH2R1.Value * 60 + domM2R1.Value); attesa = 0; }
-                else if (domRif2R1.SelectedIndex == 1) { minuti = (Int16)(-(domH2R1.Value * 60 + domM2R1.Value)); attesa = 1; }
-                else if (domRif2R1.SelectedIndex == 2) { minuti = (Int16)(domH2R1.Value * 60 + domM2R1.Value); attesa = 1; }
-                else if (domRif2R1.SelectedIndex == 3) { minuti = (Int16)(-(domH2R1.Value * 60 + domM2R1.Value)); attesa = 2; }
-                else if (domRif2R1.SelectedIndex == 4) { minuti = (Int16)(domH2R1.Value * 60 + domM2R1.Value); attesa = 2; }
+                if (domRif2R1.SelectedIndex <= 0) { minuti = (Int16)(domH2R1.Value * 60 + domM2R1.Value); riferimento = 0; }
+                else if (domRif2R1.SelectedIndex == 1) { minuti = (Int16)(-(domH2R1.Value * 60 + domM2R1.Value)); riferimento = 1; }
+                else if (domRif2R1.SelectedIndex == 2) { minuti = (Int16)(domH2R1.Value * 60 + domM2R1.Value); riferimento = 1; }
+                else if (domRif2R1.SelectedIndex == 3) { minuti = (Int16)(-(domH2R1.Value * 60 + domM2R1.Value)); riferimento = 2; }
+                else if (domRif2R1.SelectedIndex == 4) { minuti = (Int16)(domH2R1.Value * 60 + domM2R1.Value); riferimento = 2; }
                 //State shift
-                bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
+                bitset = (stato << STATE_SHIFT) | (riferimento << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // Characters 4 to 7 of schedule.
                 schedule += bitset.ToString("X4");
             }
             else schedule += "FFFF";
             // Third dom slot. For example, reference index 2 with 1 hour and 5 minutes gives
-            // minuti 65 and attesa 1: the same code as index 1, but with a positive offset.
+            // minuti 65 and riferimento 1: the same code as index 1, but with a positive offset.
             if (dom3R1en.Checked)
             {
-                //sign
-                if (domSt3R1.SelectedIndex == 0) sign = 1; //1=On
-                else sign = 0; //0=Off
+                //stato
+                if (domSt3R1.SelectedIndex == 0) stato = 1; //1=On
+                else stato = 0; //0=Off
                 //Tempo di attesa
-                if (domRif3R1.SelectedIndex <= 0) { minuti = (Int16)(domH3R1.Value * 60 + domM3R1.Value); attesa = 0; }
-                else if (domRif3R1.SelectedIndex == 1) { minuti = (Int16)(-(domH3R1.Value * 60 + domM3R1.Value)); attesa = 1; }
-                else if (domRif3R1.SelectedIndex == 2) { minuti = (Int16)(domH3R1.Value * 60 + domM3R1.Value); attesa = 1; }
-                else if (domRif3R1.SelectedIndex == 3) { minuti = (Int16)(-(domH3R1.Value * 60 + domM3R1.Value)); attesa = 2; }
-                else if (domRif3R1.SelectedIndex == 4) { minuti = (Int16)(domH3R1.Value * 60 + domM3R1.Value); attesa = 2; }
+                if (domRif3R1.SelectedIndex <= 0) { minuti = (Int16)(domH3R1.Value * 60 + domM3R1.Value); riferimento = 0; }
+                else if (domRif3R1.SelectedIndex == 1) { minuti = (Int16)(-(domH3R1.Value * 60 + domM3R1.Value)); riferimento = 1; }
+                else if (domRif3R1.SelectedIndex == 2) { minuti = (Int16)(domH3R1.Value * 60 + domM3R1.Value); riferimento = 1; }
+                else if (domRif3R1.SelectedIndex == 3) { minuti = (Int16)(-(domH3R1.Value * 60 + domM3R1.Value)); riferimento = 2; }
+                else if (domRif3R1.SelectedIndex == 4) { minuti = (Int16)(domH3R1.Value * 60 + domM3R1.Value); riferimento = 2; }
                 //State shift
-                bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
+                bitset = (stato << STATE_SHIFT) | (riferimento << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // Characters 8 to 11 of schedule.
                 schedule += bitset.ToString("X4");
             }
@@ -107,17 +107,17 @@ namespace JalviRio
             // follows directly after it.
             if (dom4R1en.Checked)
             {
-                //sign
-                if (domSt4R1.SelectedIndex == 0) sign = 1; //1=On
-                else sign = 0; //0=Off
+                //stato
+                if (domSt4R1.SelectedIndex == 0) stato = 1; //1=On
+                else stato = 0; //0=Off
                 //Tempo di attesa
-                if (domRif4R1.SelectedIndex <= 0) { minuti = (Int16)(domH4R1.Value * 60 + domM4R1.Value); attesa = 0; }
-                else if (domRif4R1.SelectedIndex == 1) { minuti = (Int16)(-(domH4R1.Value * 60 + domM4R1.Value)); attesa = 1; }
-                else if (domRif4R1.SelectedIndex == 2) { minuti = (Int16)(domH4R1.Value * 60 + domM4R1.Value); attesa = 1; }
-                else if (domRif4R1.SelectedIndex == 3) { minuti = (Int16)(-(domH4R1.Value * 60 + domM4R1.Value)); attesa = 2; }
-                else if (domRif4R1.SelectedIndex == 4) { minuti = (Int16)(domH4R1.Value * 60 + domM4R1.Value); attesa = 2; }
+                if (domRif4R1.SelectedIndex <= 0) { minuti = (Int16)(domH4R1.Value * 60 + domM4R1.Value); riferimento = 0; }
+                else if (domRif4R1.SelectedIndex == 1) { minuti = (Int16)(-(domH4R1.Value * 60 + domM4R1.Value)); riferimento = 1; }
+                else if (domRif4R1.SelectedIndex == 2) { minuti = (Int16)(domH4R1.Value * 60 + domM4R1.Value); riferimento = 1; }
+                else if (domRif4R1.SelectedIndex == 3) { minuti = (Int16)(-(domH4R1.Value * 60 + domM4R1.Value)); riferimento = 2; }
+                else if (domRif4R1.SelectedIndex == 4) { minuti = (Int16)(domH4R1.Value * 60 + domM4R1.Value); riferimento = 2; }
                 //State shift
-                bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
+                bitset = (stato << STATE_SHIFT) | (riferimento << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // Characters 12 to 15, the end of the dom group. Each group is always 16
                 // characters, whether its slots are enabled or not.
                 schedule += bitset.ToString("X4");
@@ -126,75 +126,75 @@ namespace JalviRio
             //Lun
             if (lun1R1en.Checked)
             {
-                //sign
-                if (lunSt1R1.SelectedIndex == 0) sign = 1; //1=On
-                else sign = 0; //0=Off
+                //stato
+                if (lunSt1R1.SelectedIndex == 0) stato = 1; //1=On
+                else stato = 0; //0=Off
                 //Tempo di attesa
-                if (lunRif1R1.SelectedIndex <= 0) { minuti = (Int16)(lunH1R1.Value * 60 + lunM1R1.Value); attesa = 0; }
-                else if (lunRif1R1.SelectedIndex == 1) { minuti = (Int16)(-(lunH1R1.Value * 60 + lunM1R1.Value)); attesa = 1; }
-                else if (lunRif1R1.SelectedIndex == 2) { minuti = (Int16)(lunH1R1.Value * 60 + lunM1R1.Value); attesa = 1; }
-                else if (lunRif1R1.SelectedIndex == 3) { minuti = (Int16)(-(lunH1R1.Value * 60 + lunM1R1.Value)); attesa = 2; }
-                else if (lunRif1R1.SelectedIndex == 4) { minuti = (Int16)(lunH1R1.Value * 60 + lunM1R1.Value); attesa = 2; }
+                if (lunRif1R1.SelectedIndex <= 0) { minuti = (Int16)(lunH1R1.Value * 60 + lunM1R1.Value); riferimento = 0; }
+                else if (lunRif1R1.SelectedIndex == 1) { minuti = (Int16)(-(lunH1R1.Value * 60 + lunM1R1.Value)); riferimento = 1; }
+                else if (lunRif1R1.SelectedIndex == 2) { minuti = (Int16)(lunH1R1.Value * 60 + lunM1R1.Value); riferimento = 1; }
+                else if (lunRif1R1.SelectedIndex == 3) { minuti = (Int16)(-(lunH1R1.Value * 60 + lunM1R1.Value)); riferimento = 2; }
+                else if (lunRif1R1.SelectedIndex == 4) { minuti = (Int16)(lunH1R1.Value * 60 + lunM1R1.Value); riferimento = 2; }
                 //State shift
-                bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
+                bitset = (stato << STATE_SHIFT) | (riferimento << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // First lun slot, at characters 16 to 19 (group index 1 times 16). The lun
                 // controls follow the same naming pattern as dom.
                 schedule += bitset.ToString("X4");
             }
             else schedule += "FFFF";
-            // Second lun slot. Until one of the five reference branches runs, minuti and attesa
+            // Second lun slot. Until one of the five reference branches runs, minuti and riferimento
             // here still hold the values written by the last enabled slot.
             if (lun2R1en.Checked)
             {
-                //sign
-                if (lunSt2R1.SelectedIndex == 0) sign = 1; //1=On
-                else sign = 0; //0=Off
+                //stato
+                if (lunSt2R1.SelectedIndex == 0) stato = 1; //1=On
+                else stato = 0; //0=Off
                 //Tempo di attesa
-                if (lunRif2R1.SelectedIndex <= 0) { minuti = (Int16)(lunH2R1.Value * 60 + lunM2R1.Value); attesa = 0; }
-                else if (lunRif2R1.SelectedIndex == 1) { minuti = (Int16)(-(lunH2R1.Value * 60 + lunM2R1.Value)); attesa = 1; }
-                else if (lunRif2R1.SelectedIndex == 2) { minuti = (Int16)(lunH2R1.Value * 60 + lunM2R1.Value); attesa = 1; }
-                else if (lunRif2R1.SelectedIndex == 3) { minuti = (Int16)(-(lunH2R1.Value * 60 + lunM2R1.Value)); attesa = 2; }
-                else if (lunRif2R1.SelectedIndex == 4) { minuti = (Int16)(lunH2R1.Value * 60 + lunM2R1.Value); attesa = 2; }
+                if (lunRif2R1.SelectedIndex <= 0) { minuti = (Int16)(lunH2R1.Value * 60 + lunM2R1.Value); riferimento = 0; }
+                else if (lunRif2R1.SelectedIndex == 1) { minuti = (Int16)(-(lunH2R1.Value * 60 + lunM2R1.Value)); riferimento = 1; }
+                else if (lunRif2R1.SelectedIndex == 2) { minuti = (Int16)(lunH2R1.Value * 60 + lunM2R1.Value); riferimento = 1; }
+                else if (lunRif2R1.SelectedIndex == 3) { minuti = (Int16)(-(lunH2R1.Value * 60 + lunM2R1.Value)); riferimento = 2; }
+                else if (lunRif2R1.SelectedIndex == 4) { minuti = (Int16)(lunH2R1.Value * 60 + lunM2R1.Value); riferimento = 2; }
                 //State shift
-                bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
+                bitset = (stato << STATE_SHIFT) | (riferimento << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // Characters 20 to 23 of schedule.
                 schedule += bitset.ToString("X4");
             }
             else schedule += "FFFF";
             // Third lun slot. For example, reference index 3 with 0 hours and 45 minutes gives
-            // minuti -45 and attesa 2.
+            // minuti -45 and riferimento 2.
             if (lun3R1en.Checked)
             {
-                //sign
-                if (lunSt3R1.SelectedIndex == 0) sign = 1; //1=On
-                else sign = 0; //0=Off
+                //stato
+                if (lunSt3R1.SelectedIndex == 0) stato = 1; //1=On
+                else stato = 0; //0=Off
                 //Tempo di attesa
-                if (lunRif3R1.SelectedIndex <= 0) { minuti = (Int16)(lunH3R1.Value * 60 + lunM3R1.Value); attesa = 0; }
-                else if (lunRif3R1.SelectedIndex == 1) { minuti = (Int16)(-(lunH3R1.Value * 60 + lunM3R1.Value)); attesa = 1; }
-                else if (lunRif3R1.SelectedIndex == 2) { minuti = (Int16)(lunH3R1.Value * 60 + lunM3R1.Value); attesa = 1; }
-                else if (lunRif3R1.SelectedIndex == 3) { minuti = (Int16)(-(lunH3R1.Value * 60 + lunM3R1.Value)); attesa = 2; }
-                else if (lunRif3R1.SelectedIndex == 4) { minuti = (Int16)(lunH3R1.Value * 60 + lunM3R1.Value); attesa = 2; }
+                if (lunRif3R1.SelectedIndex <= 0) { minuti = (Int16)(lunH3R1.Value * 60 + lunM3R1.Value); riferimento = 0; }
+                else if (lunRif3R1.SelectedIndex == 1) { minuti = (Int16)(-(lunH3R1.Value * 60 + lunM3R1.Value)); riferimento = 1; }
+                else if (lunRif3R1.SelectedIndex == 2) { minuti = (Int16)(lunH3R1.Value * 60 + lunM3R1.Value); riferimento = 1; }
+                else if (lunRif3R1.SelectedIndex == 3) { minuti = (Int16)(-(lunH3R1.Value * 60 + lunM3R1.Value)); riferimento = 2; }
+                else if (lunRif3R1.SelectedIndex == 4) { minuti = (Int16)(lunH3R1.Value * 60 + lunM3R1.Value); riferimento = 2; }
                 //State shift
-                bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
+                bitset = (stato << STATE_SHIFT) | (riferimento << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // Characters 24 to 27 of schedule.
                 schedule += bitset.ToString("X4");
             }
             else schedule += "FFFF";
-            // Fourth lun slot. Reference index 4 with the same 45 minutes gives +45 with attesa 2,
+            // Fourth lun slot. Reference index 4 with the same 45 minutes gives +45 with riferimento 2,
             // so the sign inside the minute field is the only difference from index 3.
             if (lun4R1en.Checked)
             {
-                //sign
-                if (lunSt4R1.SelectedIndex == 0) sign = 1; //1=On
-                else sign = 0; //0=Off
+                //stato
+                if (lunSt4R1.SelectedIndex == 0) stato = 1; //1=On
+                else stato = 0; //0=Off
                 //Tempo di attesa
-                if (lunRif4R1.SelectedIndex <= 0) { minuti = (Int16)(lunH4R1.Value * 60 + lunM4R1.Value); attesa = 0; }
-                else if (lunRif4R1.SelectedIndex == 1) { minuti = (Int16)(-(lunH4R1.Value * 60 + lunM4R1.Value)); attesa = 1; }
-                else if (lunRif4R1.SelectedIndex == 2) { minuti = (Int16)(lunH4R1.Value * 60 + lunM4R1.Value); attesa = 1; }
-                else if (lunRif4R1.SelectedIndex == 3) { minuti = (Int16)(-(lunH4R1.Value * 60 + lunM4R1.Value)); attesa = 2; }
-                else if (lunRif4R1.SelectedIndex == 4) { minuti = (Int16)(lunH4R1.Value * 60 + lunM4R1.Value); attesa = 2; }
+                if (lunRif4R1.SelectedIndex <= 0) { minuti = (Int16)(lunH4R1.Value * 60 + lunM4R1.Value); riferimento = 0; }
+                else if (lunRif4R1.SelectedIndex == 1) { minuti = (Int16)(-(lunH4R1.Value * 60 + lunM4R1.Value)); riferimento = 1; }
+                else if (lunRif4R1.SelectedIndex == 2) { minuti = (Int16)(lunH4R1.Value * 60 + lunM4R1.Value); riferimento = 1; }
+                else if (lunRif4R1.SelectedIndex == 3) { minuti = (Int16)(-(lunH4R1.Value * 60 + lunM4R1.Value)); riferimento = 2; }
+                else if (lunRif4R1.SelectedIndex == 4) { minuti = (Int16)(lunH4R1.Value * 60 + lunM4R1.Value); riferimento = 2; }
                 //State shift
-                bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
+                bitset = (stato << STATE_SHIFT) | (riferimento << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // Characters 28 to 31, the end of the lun group.
                 schedule += bitset.ToString("X4");
             }
@@ -202,55 +202,55 @@ namespace JalviRio
             //Mar
             if (mar1R1en.Checked)
             {
-                //sign
-                if (marSt1R1.SelectedIndex == 0) sign = 1; //1=On
-                else sign = 0; //0=Off
+                //stato
+                if (marSt1R1.SelectedIndex == 0) stato = 1; //1=On
+                else stato = 0; //0=Off
                 //Tempo di attesa
-                if (marRif1R1.SelectedIndex <= 0) { minuti = (Int16)(marH1R1.Value * 60 + marM1R1.Value); attesa = 0; }
-                else if (marRif1R1.SelectedIndex == 1) { minuti = (Int16)(-(marH1R1.Value * 60 + marM1R1.Value)); attesa = 1; }
-                else if (marRif1R1.SelectedIndex == 2) { minuti = (Int16)(marH1R1.Value * 60 + marM1R1.Value); attesa = 1; }
-                else if (marRif1R1.SelectedIndex == 3) { minuti = (Int16)(-(marH1R1.Value * 60 + marM1R1.Value)); attesa = 2; }
-                else if (marRif1R1.SelectedIndex == 4) { minuti = (Int16)(marH1R1.Value * 60 + marM1R1.Value); attesa = 2; }
+                if (marRif1R1.SelectedIndex <= 0) { minuti = (Int16)(marH1R1.Value * 60 + marM1R1.Value); riferimento = 0; }
+                else if (marRif1R1.SelectedIndex == 1) { minuti = (Int16)(-(marH1R1.Value * 60 + marM1R1.Value)); riferimento = 1; }
+                else if (marRif1R1.SelectedIndex == 2) { minuti = (Int16)(marH1R1.Value * 60 + marM1R1.Value); riferimento = 1; }
+                else if (marRif1R1.SelectedIndex == 3) { minuti = (Int16)(-(marH1R1.Value * 60 + marM1R1.Value)); riferimento = 2; }
+                else if (marRif1R1.SelectedIndex == 4) { minuti = (Int16)(marH1R1.Value * 60 + marM1R1.Value); riferimento = 2; }
                 //State shift
-                bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
+                bitset = (stato << STATE_SHIFT) | (riferimento << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // First mar slot, at characters 32 to 35.
                 schedule += bitset.ToString("X4");
             }
             else schedule += "FFFF";
-            // Second mar slot. State list index 1 and no selection at all both give sign 0, which
+            // Second mar slot. State list index 1 and no selection at all both give stato 0, which
             // is the Off value in the existing comment.
             if (mar2R1en.Checked)
             {
-                //sign
-                if (marSt2R1.SelectedIndex == 0) sign = 1; //1=On
-                else sign = 0; //0=Off
+                //stato
+                if (marSt2R1.SelectedIndex == 0) stato = 1; //1=On
+                else stato = 0; //0=Off
                 //Tempo di attesa
-                if (marRif2R1.SelectedIndex <= 0) { minuti = (Int16)(marH2R1.Value * 60 + marM2R1.Value); attesa = 0; }
-                else if (marRif2R1.SelectedIndex == 1) { minuti = (Int16)(-(marH2R1.Value * 60 + marM2R1.Value)); attesa = 1; }
-                else if (marRif2R1.SelectedIndex == 2) { minuti = (Int16)(marH2R1.Value * 60 + marM2R1.Value); attesa = 1; }
-                else if (marRif2R1.SelectedIndex == 3) { minuti = (Int16)(-(marH2R1.Value * 60 + marM2R1.Value)); attesa = 2; }
-                else if (marRif2R1.SelectedIndex == 4) { minuti = (Int16)(marH2R1.Value * 60 + marM2R1.Value); attesa = 2; }
+                if (marRif2R1.SelectedIndex <= 0) { minuti = (Int16)(marH2R1.Value * 60 + marM2R1.Value); riferimento = 0; }
+                else if (marRif2R1.SelectedIndex == 1) { minuti = (Int16)(-(marH2R1.Value * 60 + marM2R1.Value)); riferimento = 1; }
+                else if (marRif2R1.SelectedIndex == 2) { minuti = (Int16)(marH2R1.Value * 60 + marM2R1.Value); riferimento = 1; }
+                else if (marRif2R1.SelectedIndex == 3) { minuti = (Int16)(-(marH2R1.Value * 60 + marM2R1.Value)); riferimento = 2; }
+                else if (marRif2R1.SelectedIndex == 4) { minuti = (Int16)(marH2R1.Value * 60 + marM2R1.Value); riferimento = 2; }
                 //State shift
-                bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
+                bitset = (stato << STATE_SHIFT) | (riferimento << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // Characters 36 to 39 of schedule.
                 schedule += bitset.ToString("X4");
             }
             else schedule += "FFFF";
             // Third mar slot. A zero time with reference index 1 gives minuti 0, because negating
-            // 0 changes nothing, so such a word differs from one with index 0 only in attesa.
+            // 0 changes nothing, so such a word differs from one with index 0 only in riferimento.
             if (mar3R1en.Checked)
             {
-                //sign
-                if (marSt3R1.SelectedIndex == 0) sign = 1; //1=On
-                else sign = 0; //0=Off
+                //stato
+                if (marSt3R1.SelectedIndex == 0) stato = 1; //1=On
+                else stato = 0; //0=Off
                 //Tempo di attesa
-                if (marRif3R1.SelectedIndex <= 0) { minuti = (Int16)(marH3R1.Value * 60 + marM3R1.Value); attesa = 0; }
-                else if (marRif3R1.SelectedIndex == 1) { minuti = (Int16)(-(marH3R1.Value * 60 + marM3R1.Value)); attesa = 1; }
-                else if (marRif3R1.SelectedIndex == 2) { minuti = (Int16)(marH3R1.Value * 60 + marM3R1.Value); attesa = 1; }
-                else if (marRif3R1.SelectedIndex == 3) { minuti = (Int16)(-(marH3R1.Value * 60 + marM3R1.Value)); attesa = 2; }
-                else if (marRif3R1.SelectedIndex == 4) { minuti = (Int16)(marH3R1.Value * 60 + marM3R1.Value); attesa = 2; }
+                if (marRif3R1.SelectedIndex <= 0) { minuti = (Int16)(marH3R1.Value * 60 + marM3R1.Value); riferimento = 0; }
+                else if (marRif3R1.SelectedIndex == 1) { minuti = (Int16)(-(marH3R1.Value * 60 + marM3R1.Value)); riferimento = 1; }
+                else if (marRif3R1.SelectedIndex == 2) { minuti = (Int16)(marH3R1.Value * 60 + marM3R1.Value); riferimento = 1; }
+                else if (marRif3R1.SelectedIndex == 3) { minuti = (Int16)(-(marH3R1.Value * 60 + marM3R1.Value)); riferimento = 2; }
+                else if (marRif3R1.SelectedIndex == 4) { minuti = (Int16)(marH3R1.Value * 60 + marM3R1.Value); riferimento = 2; }
                 //State shift
-                bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
+                bitset = (stato << STATE_SHIFT) | (riferimento << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // Characters 40 to 43 of schedule.
                 schedule += bitset.ToString("X4");
             }
@@ -259,17 +259,17 @@ namespace JalviRio
             // values are not read at all for this slot.
             if (mar4R1en.Checked)
             {
-                //sign
-                if (marSt4R1.SelectedIndex == 0) sign = 1; //1=On
-                else sign = 0; //0=Off
+                //stato
+                if (marSt4R1.SelectedIndex == 0) stato = 1; //1=On
+                else stato = 0; //0=Off
                 //Tempo di attesa
-                if (marRif4R1.SelectedIndex <= 0) { minuti = (Int16)(marH4R1.Value * 60 + marM4R1.Value); attesa = 0; }
-                else if (marRif4R1.SelectedIndex == 1) { minuti = (Int16)(-(marH4R1.Value * 60 + marM4R1.Value)); attesa = 1; }
-                else if (marRif4R1.SelectedIndex == 2) { minuti = (Int16)(marH4R1.Value * 60 + marM4R1.Value); attesa = 1; }
-                else if (marRif4R1.SelectedIndex == 3) { minuti = (Int16)(-(marH4R1.Value * 60 + marM4R1.Value)); attesa = 2; }
-                else if (marRif4R1.SelectedIndex == 4) { minuti = (Int16)(marH4R1.Value * 60 + marM4R1.Value); attesa = 2; }
+                if (marRif4R1.SelectedIndex <= 0) { minuti = (Int16)(marH4R1.Value * 60 + marM4R1.Value); riferimento = 0; }
+                else if (marRif4R1.SelectedIndex == 1) { minuti = (Int16)(-(marH4R1.Value * 60 + marM4R1.Value)); riferimento = 1; }
+                else if (marRif4R1.SelectedIndex == 2) { minuti = (Int16)(marH4R1.Value * 60 + marM4R1.Value); riferimento = 1; }
+                else if (marRif4R1.SelectedIndex == 3) { minuti = (Int16)(-(marH4R1.Value * 60 + marM4R1.Value)); riferimento = 2; }
+                else if (marRif4R1.SelectedIndex == 4) { minuti = (Int16)(marH4R1.Value * 60 + marM4R1.Value); riferimento = 2; }
                 //State shift
-                bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
+                bitset = (stato << STATE_SHIFT) | (riferimento << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // Characters 44 to 47, the end of the mar group.
                 schedule += bitset.ToString("X4");
             }
@@ -277,17 +277,17 @@ namespace JalviRio
             //Mer
             if (mer1R1en.Checked)
             {
-                //sign
-                if (merSt1R1.SelectedIndex == 0) sign = 1; //1=On
-                else sign = 0; //0=Off
+                //stato
+                if (merSt1R1.SelectedIndex == 0) stato = 1; //1=On
+                else stato = 0; //0=Off
                 //Tempo di attesa
-                if (merRif1R1.SelectedIndex <= 0) { minuti = (Int16)(merH1R1.Value * 60 + merM1R1.Value); attesa = 0; }
-                else if (merRif1R1.SelectedIndex == 1) { minuti = (Int16)(-(merH1R1.Value * 60 + merM1R1.Value)); attesa = 1; }
-                else if (merRif1R1.SelectedIndex == 2) { minuti = (Int16)(merH1R1.Value * 60 + merM1R1.Value); attesa = 1; }
-                else if (merRif1R1.SelectedIndex == 3) { minuti = (Int16)(-(merH1R1.Value * 60 + merM1R1.Value)); attesa = 2; }
-                else if (merRif1R1.SelectedIndex == 4) { minuti = (Int16)(merH1R1.Value * 60 + merM1R1.Value); attesa = 2; }
+                if (merRif1R1.SelectedIndex <= 0) { minuti = (Int16)(merH1R1.Value * 60 + merM1R1.Value); riferimento = 0; }
+                else if (merRif1R1.SelectedIndex == 1) { minuti = (Int16)(-(merH1R1.Value * 60 + merM1R1.Value)); riferimento = 1; }
+                else if (merRif1R1.SelectedIndex == 2) { minuti = (Int16)(merH1R1.Value * 60 + merM1R1.Value); riferimento = 1; }
+                else if (merRif1R1.SelectedIndex == 3) { minuti = (Int16)(-(merH1R1.Value * 60 + merM1R1.Value)); riferimento = 2; }
+                else if (merRif1R1.SelectedIndex == 4) { minuti = (Int16)(merH1R1.Value * 60 + merM1R1.Value); riferimento = 2; }
                 //State shift
-                bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
+                bitset = (stato << STATE_SHIFT) | (riferimento << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // First mer slot, at characters 48 to 51.
                 schedule += bitset.ToString("X4");
             }
@@ -296,17 +296,17 @@ namespace JalviRio
             // and 10 minutes give 130.
             if (mer2R1en.Checked)
             {
-                //sign
-                if (merSt2R1.SelectedIndex == 0) sign = 1; //1=On
-                else sign = 0; //0=Off
+                //stato
+                if (merSt2R1.SelectedIndex == 0) stato = 1; //1=On
+                else stato = 0; //0=Off
                 //Tempo di attesa
-                if (merRif2R1.SelectedIndex <= 0) { minuti = (Int16)(merH2R1.Value * 60 + merM2R1.Value); attesa = 0; }
-                else if (merRif2R1.SelectedIndex == 1) { minuti = (Int16)(-(merH2R1.Value * 60 + merM2R1.Value)); attesa = 1; }
-                else if (merRif2R1.SelectedIndex == 2) { minuti = (Int16)(merH2R1.Value * 60 + merM2R1.Value); attesa = 1; }
-                else if (merRif2R1.SelectedIndex == 3) { minuti = (Int16)(-(merH2R1.Value * 60 + merM2R1.Value)); attesa = 2; }
-                else if (merRif2R1.SelectedIndex == 4) { minuti = (Int16)(merH2R1.Value * 60 + merM2R1.Value); attesa = 2; }
+                if (merRif2R1.SelectedIndex <= 0) { minuti = (Int16)(merH2R1.Value * 60 + merM2R1.Value); riferimento = 0; }
+                else if (merRif2R1.SelectedIndex == 1) { minuti = (Int16)(-(merH2R1.Value * 60 + merM2R1.Value)); riferimento = 1; }
+                else if (merRif2R1.SelectedIndex == 2) { minuti = (Int16)(merH2R1.Value * 60 + merM2R1.Value); riferimento = 1; }
+                else if (merRif2R1.SelectedIndex == 3) { minuti = (Int16)(-(merH2R1.Value * 60 + merM2R1.Value)); riferimento = 2; }
+                else if (merRif2R1.SelectedIndex == 4) { minuti = (Int16)(merH2R1.Value * 60 + merM2R1.Value); riferimento = 2; }
                 //State shift
-                bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
+                bitset = (stato << STATE_SHIFT) | (riferimento << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // Characters 52 to 55 of schedule.
                 schedule += bitset.ToString("X4");
             }
@@ -316,17 +316,17 @@ namespace JalviRio
             // how many of them reach the word.
             if (mer3R1en.Checked)
             {
-                //sign
-                if (merSt3R1.SelectedIndex == 0) sign = 1; //1=On
-                else sign = 0; //0=Off
+                //stato
+                if (merSt3R1.SelectedIndex == 0) stato = 1; //1=On
+                else stato = 0; //0=Off
                 //Tempo di attesa
-                if (merRif3R1.SelectedIndex <= 0) { minuti = (Int16)(merH3R1.Value * 60 + merM3R1.Value); attesa = 0; }
-                else if (merRif3R1.SelectedIndex == 1) { minuti = (Int16)(-(merH3R1.Value * 60 + merM3R1.Value)); attesa = 1; }
-                else if (merRif3R1.SelectedIndex == 2) { minuti = (Int16)(merH3R1.Value * 60 + merM3R1.Value); attesa = 1; }
-                else if (merRif3R1.SelectedIndex == 3) { minuti = (Int16)(-(merH3R1.Value * 60 + merM3R1.Value)); attesa = 2; }
-                else if (merRif3R1.SelectedIndex == 4) { minuti = (Int16)(merH3R1.Value * 60 + merM3R1.Value); attesa = 2; }
+                if (merRif3R1.SelectedIndex <= 0) { minuti = (Int16)(merH3R1.Value * 60 + merM3R1.Value); riferimento = 0; }
+                else if (merRif3R1.SelectedIndex == 1) { minuti = (Int16)(-(merH3R1.Value * 60 + merM3R1.Value)); riferimento = 1; }
+                else if (merRif3R1.SelectedIndex == 2) { minuti = (Int16)(merH3R1.Value * 60 + merM3R1.Value); riferimento = 1; }
+                else if (merRif3R1.SelectedIndex == 3) { minuti = (Int16)(-(merH3R1.Value * 60 + merM3R1.Value)); riferimento = 2; }
+                else if (merRif3R1.SelectedIndex == 4) { minuti = (Int16)(merH3R1.Value * 60 + merM3R1.Value); riferimento = 2; }
                 //State shift
-                bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
+                bitset = (stato << STATE_SHIFT) | (riferimento << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // Characters 56 to 59 of schedule.
                 schedule += bitset.ToString("X4");
             }
@@ -335,17 +335,17 @@ namespace JalviRio
             // because each slot's position in the string is fixed by the order of these blocks.
             if (mer4R1en.Checked)
             {
-                //sign
-                if (merSt4R1.SelectedIndex == 0) sign = 1; //1=On
-                else sign = 0; //0=Off
+                //stato
+                if (merSt4R1.SelectedIndex == 0) stato = 1; //1=On
+                else stato = 0; //0=Off
                 //Tempo di attesa
-                if (merRif4R1.SelectedIndex <= 0) { minuti = (Int16)(merH4R1.Value * 60 + merM4R1.Value); attesa = 0; }
-                else if (merRif4R1.SelectedIndex == 1) { minuti = (Int16)(-(merH4R1.Value * 60 + merM4R1.Value)); attesa = 1; }
-                else if (merRif4R1.SelectedIndex == 2) { minuti = (Int16)(merH4R1.Value * 60 + merM4R1.Value); attesa = 1; }
-                else if (merRif4R1.SelectedIndex == 3) { minuti = (Int16)(-(merH4R1.Value * 60 + merM4R1.Value)); attesa = 2; }
-                else if (merRif4R1.SelectedIndex == 4) { minuti = (Int16)(merH4R1.Value * 60 + merM4R1.Value); attesa = 2; }
+                if (merRif4R1.SelectedIndex <= 0) { minuti = (Int16)(merH4R1.Value * 60 + merM4R1.Value); riferimento = 0; }
+                else if (merRif4R1.SelectedIndex == 1) { minuti = (Int16)(-(merH4R1.Value * 60 + merM4R1.Value)); riferimento = 1; }
+                else if (merRif4R1.SelectedIndex == 2) { minuti = (Int16)(merH4R1.Value * 60 + merM4R1.Value); riferimento = 1; }
+                else if (merRif4R1.SelectedIndex == 3) { minuti = (Int16)(-(merH4R1.Value * 60 + merM4R1.Value)); riferimento = 2; }
+                else if (merRif4R1.SelectedIndex == 4) { minuti = (Int16)(merH4R1.Value * 60 + merM4R1.Value); riferimento = 2; }
                 //State shift
-                bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
+                bitset = (stato << STATE_SHIFT) | (riferimento << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // Characters 60 to 63, the end of the mer group.
                 schedule += bitset.ToString("X4");
             }
@@ -353,56 +353,56 @@ namespace JalviRio
             //Gio
             if (gio1R1en.Checked)
             {
-                //sign
-                if (gioSt1R1.SelectedIndex == 0) sign = 1; //1=On
-                else sign = 0; //0=Off
+                //stato
+                if (gioSt1R1.SelectedIndex == 0) stato = 1; //1=On
+                else stato = 0; //0=Off
                 //Tempo di attesa
-                if (gioRif1R1.SelectedIndex <= 0) { minuti = (Int16)(gioH1R1.Value * 60 + gioM1R1.Value); attesa = 0; }
-                else if (gioRif1R1.SelectedIndex == 1) { minuti = (Int16)(-(gioH1R1.Value * 60 + gioM1R1.Value)); attesa = 1; }
-                else if (gioRif1R1.SelectedIndex == 2) { minuti = (Int16)(gioH1R1.Value * 60 + gioM1R1.Value); attesa = 1; }
-                else if (gioRif1R1.SelectedIndex == 3) { minuti = (Int16)(-(gioH1R1.Value * 60 + gioM1R1.Value)); attesa = 2; }
-                else if (gioRif1R1.SelectedIndex == 4) { minuti = (Int16)(gioH1R1.Value * 60 + gioM1R1.Value); attesa = 2; }
+                if (gioRif1R1.SelectedIndex <= 0) { minuti = (Int16)(gioH1R1.Value * 60 + gioM1R1.Value); riferimento = 0; }
+                else if (gioRif1R1.SelectedIndex == 1) { minuti = (Int16)(-(gioH1R1.Value * 60 + gioM1R1.Value)); riferimento = 1; }
+                else if (gioRif1R1.SelectedIndex == 2) { minuti = (Int16)(gioH1R1.Value * 60 + gioM1R1.Value); riferimento = 1; }
+                else if (gioRif1R1.SelectedIndex == 3) { minuti = (Int16)(-(gioH1R1.Value * 60 + gioM1R1.Value)); riferimento = 2; }
+                else if (gioRif1R1.SelectedIndex == 4) { minuti = (Int16)(gioH1R1.Value * 60 + gioM1R1.Value); riferimento = 2; }
                 //State shift
-                bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
+                bitset = (stato << STATE_SHIFT) | (riferimento << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // First gio slot, at characters 64 to 67.
                 schedule += bitset.ToString("X4");
             }
             else schedule += "FFFF";
-            // Second gio slot. Its sign is set before the minutes, but the three parts are
+            // Second gio slot. Its stato is set before the minutes, but the three parts are
             // combined only at the bitset line, so the order of the first two steps does not
             // affect the result.
             if (gio2R1en.Checked)
             {
-                //sign
-                if (gioSt2R1.SelectedIndex == 0) sign = 1; //1=On
-                else sign = 0; //0=Off
+                //stato
+                if (gioSt2R1.SelectedIndex == 0) stato = 1; //1=On
+                else stato = 0; //0=Off
                 //Tempo di attesa
-                if (gioRif2R1.SelectedIndex <= 0) { minuti = (Int16)(gioH2R1.Value * 60 + gioM2R1.Value); attesa = 0; }
-                else if (gioRif2R1.SelectedIndex == 1) { minuti = (Int16)(-(gioH2R1.Value * 60 + gioM2R1.Value)); attesa = 1; }
-                else if (gioRif2R1.SelectedIndex == 2) { minuti = (Int16)(gioH2R1.Value * 60 + gioM2R1.Value); attesa = 1; }
-                else if (gioRif2R1.SelectedIndex == 3) { minuti = (Int16)(-(gioH2R1.Value * 60 + gioM2R1.Value)); attesa = 2; }
-                else if (gioRif2R1.SelectedIndex == 4) { minuti = (Int16)(gioH2R1.Value * 60 + gioM2R1.Value); attesa = 2; }
+                if (gioRif2R1.SelectedIndex <= 0) { minuti = (Int16)(gioH2R1.Value * 60 + gioM2R1.Value); riferimento = 0; }
+                else if (gioRif2R1.SelectedIndex == 1) { minuti = (Int16)(-(gioH2R1.Value * 60 + gioM2R1.Value)); riferimento = 1; }
+                else if (gioRif2R1.SelectedIndex == 2) { minuti = (Int16)(gioH2R1.Value * 60 + gioM2R1.Value); riferimento = 1; }
+                else if (gioRif2R1.SelectedIndex == 3) { minuti = (Int16)(-(gioH2R1.Value * 60 + gioM2R1.Value)); riferimento = 2; }
+                else if (gioRif2R1.SelectedIndex == 4) { minuti = (Int16)(gioH2R1.Value * 60 + gioM2R1.Value); riferimento = 2; }
                 //State shift
-                bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
+                bitset = (stato << STATE_SHIFT) | (riferimento << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // Characters 68 to 71 of schedule.
                 schedule += bitset.ToString("X4");
             }
             else schedule += "FFFF";
             // Third gio slot. For example, reference index 0 with 12 hours and 0 minutes gives
-            // minuti 720 and attesa 0; index 0 never negates.
+            // minuti 720 and riferimento 0; index 0 never negates.
             if (gio3R1en.Checked)
             {
-                //sign
-                if (gioSt3R1.SelectedIndex == 0) sign = 1; //1=On
-                else sign = 0; //0=Off
+                //stato
+                if (gioSt3R1.SelectedIndex == 0) stato = 1; //1=On
+                else stato = 0; //0=Off
                 //Tempo di attesa
-                if (gioRif3R1.SelectedIndex <= 0) { minuti = (Int16)(gioH3R1.Value * 60 + gioM3R1.Value); attesa = 0; }
-                else if (gioRif3R1.SelectedIndex == 1) { minuti = (Int16)(-(gioH3R1.Value * 60 + gioM3R1.Value)); attesa = 1; }
-                else if (gioRif3R1.SelectedIndex == 2) { minuti = (Int16)(gioH3R1.Value * 60 + gioM3R1.Value); attesa = 1; }
-                else if (gioRif3R1.SelectedIndex == 3) { minuti = (Int16)(-(gioH3R1.Value * 60 + gioM3R1.Value)); attesa = 2; }
-                else if (gioRif3R1.SelectedIndex == 4) { minuti = (Int16)(gioH3R1.Value * 60 + gioM3R1.Value); attesa = 2; }
+                if (gioRif3R1.SelectedIndex <= 0) { minuti = (Int16)(gioH3R1.Value * 60 + gioM3R1.Value); riferimento = 0; }
+                else if (gioRif3R1.SelectedIndex == 1) { minuti = (Int16)(-(gioH3R1.Value * 60 + gioM3R1.Value)); riferimento = 1; }
+                else if (gioRif3R1.SelectedIndex == 2) { minuti = (Int16)(gioH3R1.Value * 60 + gioM3R1.Value); riferimento = 1; }
+                else if (gioRif3R1.SelectedIndex == 3) { minuti = (Int16)(-(gioH3R1.Value * 60 + gioM3R1.Value)); riferimento = 2; }
+                else if (gioRif3R1.SelectedIndex == 4) { minuti = (Int16)(gioH3R1.Value * 60 + gioM3R1.Value); riferimento = 2; }
                 //State shift
-                bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
+                bitset = (stato << STATE_SHIFT) | (riferimento << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // Characters 72 to 75 of schedule.
                 schedule += bitset.ToString("X4");
             }
@@ -410,17 +410,17 @@ namespace JalviRio
             // Fourth gio slot, handled by the same five-way reference choice as every other slot.
             if (gio4R1en.Checked)
             {
-                //sign
-                if (gioSt4R1.SelectedIndex == 0) sign = 1; //1=On
-                else sign = 0; //0=Off
+                //stato
+                if (gioSt4R1.SelectedIndex == 0) stato = 1; //1=On
+                else stato = 0; //0=Off
                 //Tempo di attesa
-                if (gioRif4R1.SelectedIndex <= 0) { minuti = (Int16)(gioH4R1.Value * 60 + gioM4R1.Value); attesa = 0; }
-                else if (gioRif4R1.SelectedIndex == 1) { minuti = (Int16)(-(gioH4R1.Value * 60 + gioM4R1.Value)); attesa = 1; }
-                else if (gioRif4R1.SelectedIndex == 2) { minuti = (Int16)(gioH4R1.Value * 60 + gioM4R1.Value); attesa = 1; }
-                else if (gioRif4R1.SelectedIndex == 3) { minuti = (Int16)(-(gioH4R1.Value * 60 + gioM4R1.Value)); attesa = 2; }
-                else if (gioRif4R1.SelectedIndex == 4) { minuti = (Int16)(gioH4R1.Value * 60 + gioM4R1.Value); attesa = 2; }
+                if (gioRif4R1.SelectedIndex <= 0) { minuti = (Int16)(gioH4R1.Value * 60 + gioM4R1.Value); riferimento = 0; }
+                else if (gioRif4R1.SelectedIndex == 1) { minuti = (Int16)(-(gioH4R1.Value * 60 + gioM4R1.Value)); riferimento = 1; }
+                else if (gioRif4R1.SelectedIndex == 2) { minuti = (Int16)(gioH4R1.Value * 60 + gioM4R1.Value); riferimento = 1; }
+                else if (gioRif4R1.SelectedIndex == 3) { minuti = (Int16)(-(gioH4R1.Value * 60 + gioM4R1.Value)); riferimento = 2; }
+                else if (gioRif4R1.SelectedIndex == 4) { minuti = (Int16)(gioH4R1.Value * 60 + gioM4R1.Value); riferimento = 2; }
                 //State shift
-                bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
+                bitset = (stato << STATE_SHIFT) | (riferimento << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // Characters 76 to 79, the end of the gio group.
                 schedule += bitset.ToString("X4");
             }
@@ -428,17 +428,17 @@ namespace JalviRio
             //Ven
             if (ven1R1en.Checked)
             {
-                //sign
-                if (venSt1R1.SelectedIndex == 0) sign = 1; //1=On
-                else sign = 0; //0=Off
+                //stato
+                if (venSt1R1.SelectedIndex == 0) stato = 1; //1=On
+                else stato = 0; //0=Off
                 //Tempo di attesa
-                if (venRif1R1.SelectedIndex <= 0) { minuti = (Int16)(venH1R1.Value * 60 + venM1R1.Value); attesa = 0; }
-                else if (venRif1R1.SelectedIndex == 1) { minuti = (Int16)(-(venH1R1.Value * 60 + venM1R1.Value)); attesa = 1; }
-                else if (venRif1R1.SelectedIndex == 2) { minuti = (Int16)(venH1R1.Value * 60 + venM1R1.Value); attesa = 1; }
-                else if (venRif1R1.SelectedIndex == 3) { minuti = (Int16)(-(venH1R1.Value * 60 + venM1R1.Value)); attesa = 2; }
-                else if (venRif1R1.SelectedIndex == 4) { minuti = (Int16)(venH1R1.Value * 60 + venM1R1.Value); attesa = 2; }
+                if (venRif1R1.SelectedIndex <= 0) { minuti = (Int16)(venH1R1.Value * 60 + venM1R1.Value); riferimento = 0; }
+                else if (venRif1R1.SelectedIndex == 1) { minuti = (Int16)(-(venH1R1.Value * 60 + venM1R1.Value)); riferimento = 1; }
+                else if (venRif1R1.SelectedIndex == 2) { minuti = (Int16)(venH1R1.Value * 60 + venM1R1.Value); riferimento = 1; }
+                else if (venRif1R1.SelectedIndex == 3) { minuti = (Int16)(-(venH1R1.Value * 60 + venM1R1.Value)); riferimento = 2; }
+                else if (venRif1R1.SelectedIndex == 4) { minuti = (Int16)(venH1R1.Value * 60 + venM1R1.Value); riferimento = 2; }
                 //State shift
-                bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
+                bitset = (stato << STATE_SHIFT) | (riferimento << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // First ven slot, at characters 80 to 83.
                 schedule += bitset.ToString("X4");
             }
@@ -447,55 +447,55 @@ namespace JalviRio
             // field is nonzero only for that choice.
             if (ven2R1en.Checked)
             {
-                //sign
-                if (venSt2R1.SelectedIndex == 0) sign = 1; //1=On
-                else sign = 0; //0=Off
+                //stato
+                if (venSt2R1.SelectedIndex == 0) stato = 1; //1=On
+                else stato = 0; //0=Off
                 //Tempo di attesa
-                if (venRif2R1.SelectedIndex <= 0) { minuti = (Int16)(venH2R1.Value * 60 + venM2R1.Value); attesa = 0; }
-                else if (venRif2R1.SelectedIndex == 1) { minuti = (Int16)(-(venH2R1.Value * 60 + venM2R1.Value)); attesa = 1; }
-                else if (venRif2R1.SelectedIndex == 2) { minuti = (Int16)(venH2R1.Value * 60 + venM2R1.Value); attesa = 1; }
-                else if (venRif2R1.SelectedIndex == 3) { minuti = (Int16)(-(venH2R1.Value * 60 + venM2R1.Value)); attesa = 2; }
-                else if (venRif2R1.SelectedIndex == 4) { minuti = (Int16)(venH2R1.Value * 60 + venM2R1.Value); attesa = 2; }
+                if (venRif2R1.SelectedIndex <= 0) { minuti = (Int16)(venH2R1.Value * 60 + venM2R1.Value); riferimento = 0; }
+                else if (venRif2R1.SelectedIndex == 1) { minuti = (Int16)(-(venH2R1.Value * 60 + venM2R1.Value)); riferimento = 1; }
+                else if (venRif2R1.SelectedIndex == 2) { minuti = (Int16)(venH2R1.Value * 60 + venM2R1.Value); riferimento = 1; }
+                else if (venRif2R1.SelectedIndex == 3) { minuti = (Int16)(-(venH2R1.Value * 60 + venM2R1.Value)); riferimento = 2; }
+                else if (venRif2R1.SelectedIndex == 4) { minuti = (Int16)(venH2R1.Value * 60 + venM2R1.Value); riferimento = 2; }
                 //State shift
-                bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
+                bitset = (stato << STATE_SHIFT) | (riferimento << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // Characters 84 to 87 of schedule.
                 schedule += bitset.ToString("X4");
             }
             else schedule += "FFFF";
             // Third ven slot. For example, reference index 2 with 0 hours and 30 minutes gives
-            // minuti 30 and attesa 1.
+            // minuti 30 and riferimento 1.
             if (ven3R1en.Checked)
             {
-                //sign
-                if (venSt3R1.SelectedIndex == 0) sign = 1; //1=On
-                else sign = 0; //0=Off
+                //stato
+                if (venSt3R1.SelectedIndex == 0) stato = 1; //1=On
+                else stato = 0; //0=Off
                 //Tempo di attesa
-                if (venRif3R1.SelectedIndex <= 0) { minuti = (Int16)(venH3R1.Value * 60 + venM3R1.Value); attesa = 0; }
-                else if (venRif3R1.SelectedIndex == 1) { minuti = (Int16)(-(venH3R1.Value * 60 + venM3R1.Value)); attesa = 1; }
-                else if (venRif3R1.SelectedIndex == 2) { minuti = (Int16)(venH3R1.Value * 60 + venM3R1.Value); attesa = 1; }
-                else if (venRif3R1.SelectedIndex == 3) { minuti = (Int16)(-(venH3R1.Value * 60 + venM3R1.Value)); attesa = 2; }
-                else if (venRif3R1.SelectedIndex == 4) { minuti = (Int16)(venH3R1.Value * 60 + venM3R1.Value); attesa = 2; }
+                if (venRif3R1.SelectedIndex <= 0) { minuti = (Int16)(venH3R1.Value * 60 + venM3R1.Value); riferimento = 0; }
+                else if (venRif3R1.SelectedIndex == 1) { minuti = (Int16)(-(venH3R1.Value * 60 + venM3R1.Value)); riferimento = 1; }
+                else if (venRif3R1.SelectedIndex == 2) { minuti = (Int16)(venH3R1.Value * 60 + venM3R1.Value); riferimento = 1; }
+                else if (venRif3R1.SelectedIndex == 3) { minuti = (Int16)(-(venH3R1.Value * 60 + venM3R1.Value)); riferimento = 2; }
+                else if (venRif3R1.SelectedIndex == 4) { minuti = (Int16)(venH3R1.Value * 60 + venM3R1.Value); riferimento = 2; }
                 //State shift
-                bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
+                bitset = (stato << STATE_SHIFT) | (riferimento << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // Characters 88 to 91 of schedule.
                 schedule += bitset.ToString("X4");
             }
             else schedule += "FFFF";
-            // Fourth ven slot. Its attesa is always one of 0, 1 or 2 when a branch runs, so the
+            // Fourth ven slot. Its riferimento is always one of 0, 1 or 2 when a branch runs, so the
             // reference field holds at most the value 2 before shifting.
             if (ven4R1en.Checked)
             {
-                //sign
-                if (venSt4R1.SelectedIndex == 0) sign = 1; //1=On
-                else sign = 0; //0=Off
+                //stato
+                if (venSt4R1.SelectedIndex == 0) stato = 1; //1=On
+                else stato = 0; //0=Off
                 //Tempo di attesa
-                if (venRif4R1.SelectedIndex <= 0) { minuti = (Int16)(venH4R1.Value * 60 + venM4R1.Value); attesa = 0; }
-                else if (venRif4R1.SelectedIndex == 1) { minuti = (Int16)(-(venH4R1.Value * 60 + venM4R1.Value)); attesa = 1; }
-                else if (venRif4R1.SelectedIndex == 2) { minuti = (Int16)(venH4R1.Value * 60 + venM4R1.Value); attesa = 1; }
-                else if (venRif4R1.SelectedIndex == 3) { minuti = (Int16)(-(venH4R1.Value * 60 + venM4R1.Value)); attesa = 2; }
-                else if (venRif4R1.SelectedIndex == 4) { minuti = (Int16)(venH4R1.Value * 60 + venM4R1.Value); attesa = 2; }
+                if (venRif4R1.SelectedIndex <= 0) { minuti = (Int16)(venH4R1.Value * 60 + venM4R1.Value); riferimento = 0; }
+                else if (venRif4R1.SelectedIndex == 1) { minuti = (Int16)(-(venH4R1.Value * 60 + venM4R1.Value)); riferimento = 1; }
+                else if (venRif4R1.SelectedIndex == 2) { minuti = (Int16)(venH4R1.Value * 60 + venM4R1.Value); riferimento = 1; }
+                else if (venRif4R1.SelectedIndex == 3) { minuti = (Int16)(-(venH4R1.Value * 60 + venM4R1.Value)); riferimento = 2; }
+                else if (venRif4R1.SelectedIndex == 4) { minuti = (Int16)(venH4R1.Value * 60 + venM4R1.Value); riferimento = 2; }
                 //State shift
-                bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
+                bitset = (stato << STATE_SHIFT) | (riferimento << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // Characters 92 to 95, the end of the ven group.
                 schedule += bitset.ToString("X4");
             }
@@ -503,17 +503,17 @@ namespace JalviRio
             //Sab
             if (sab1R1en.Checked)
             {
-                //sign
-                if (sabSt1R1.SelectedIndex == 0) sign = 1; //1=On
-                else sign = 0; //0=Off
+                //stato
+                if (sabSt1R1.SelectedIndex == 0) stato = 1; //1=On
+                else stato = 0; //0=Off
                 //Tempo di attesa
-                if (sabRif1R1.SelectedIndex <= 0) { minuti = (Int16)(sabH1R1.Value * 60 + sabM1R1.Value); attesa = 0; }
-                else if (sabRif1R1.SelectedIndex == 1) { minuti = (Int16)(-(sabH1R1.Value * 60 + sabM1R1.Value)); attesa = 1; }
-                else if (sabRif1R1.SelectedIndex == 2) { minuti = (Int16)(sabH1R1.Value * 60 + sabM1R1.Value); attesa = 1; }
-                else if (sabRif1R1.SelectedIndex == 3) { minuti = (Int16)(-(sabH1R1.Value * 60 + sabM1R1.Value)); attesa = 2; }
-                else if (sabRif1R1.SelectedIndex == 4) { minuti = (Int16)(sabH1R1.Value * 60 + sabM1R1.Value); attesa = 2; }
+                if (sabRif1R1.SelectedIndex <= 0) { minuti = (Int16)(sabH1R1.Value * 60 + sabM1R1.Value); riferimento = 0; }
+                else if (sabRif1R1.SelectedIndex == 1) { minuti = (Int16)(-(sabH1R1.Value * 60 + sabM1R1.Value)); riferimento = 1; }
+                else if (sabRif1R1.SelectedIndex == 2) { minuti = (Int16)(sabH1R1.Value * 60 + sabM1R1.Value); riferimento = 1; }
+                else if (sabRif1R1.SelectedIndex == 3) { minuti = (Int16)(-(sabH1R1.Value * 60 + sabM1R1.Value)); riferimento = 2; }
+                else if (sabRif1R1.SelectedIndex == 4) { minuti = (Int16)(sabH1R1.Value * 60 + sabM1R1.Value); riferimento = 2; }
                 //State shift
-                bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
+                bitset = (stato << STATE_SHIFT) | (riferimento << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // First sab slot, at characters 96 to 99 (group index 6 times 16).
                 schedule += bitset.ToString("X4");
             }
@@ -522,36 +522,36 @@ namespace JalviRio
             // day.
             if (sab2R1en.Checked)
             {
-                //sign
-                if (sabSt2R1.SelectedIndex == 0) sign = 1; //1=On
-                else sign = 0; //0=Off
+                //stato
+                if (sabSt2R1.SelectedIndex == 0) stato = 1; //1=On
+                else stato = 0; //0=Off
                 //Tempo di attesa
-                if (sabRif2R1.SelectedIndex <= 0) { minuti = (Int16)(sabH2R1.Value * 60 + sabM2R1.Value); attesa = 0; }
-                else if (sabRif2R1.SelectedIndex == 1) { minuti = (Int16)(-(sabH2R1.Value * 60 + sabM2R1.Value)); attesa = 1; }
-                else if (sabRif2R1.SelectedIndex == 2) { minuti = (Int16)(sabH2R1.Value * 60 + sabM2R1.Value); attesa = 1; }
-                else if (sabRif2R1.SelectedIndex == 3) { minuti = (Int16)(-(sabH2R1.Value * 60 + sabM2R1.Value)); attesa = 2; }
-                else if (sabRif2R1.SelectedIndex == 4) { minuti = (Int16)(sabH2R1.Value * 60 + sabM2R1.Value); attesa = 2; }
+                if (sabRif2R1.SelectedIndex <= 0) { minuti = (Int16)(sabH2R1.Value * 60 + sabM2R1.Value); riferimento = 0; }
+                else if (sabRif2R1.SelectedIndex == 1) { minuti = (Int16)(-(sabH2R1.Value * 60 + sabM2R1.Value)); riferimento = 1; }
+                else if (sabRif2R1.SelectedIndex == 2) { minuti = (Int16)(sabH2R1.Value * 60 + sabM2R1.Value); riferimento = 1; }
+                else if (sabRif2R1.SelectedIndex == 3) { minuti = (Int16)(-(sabH2R1.Value * 60 + sabM2R1.Value)); riferimento = 2; }
+                else if (sabRif2R1.SelectedIndex == 4) { minuti = (Int16)(sabH2R1.Value * 60 + sabM2R1.Value); riferimento = 2; }
                 //State shift
-                bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
+                bitset = (stato << STATE_SHIFT) | (riferimento << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // Characters 100 to 103 of schedule.
                 schedule += bitset.ToString("X4");
             }
             else schedule += "FFFF";
             // Third sab slot. For example, reference index 3 with 1 hour and 0 minutes gives
-            // minuti -60 and attesa 2.
+            // minuti -60 and riferimento 2.
             if (sab3R1en.Checked)
             {
-                //sign
-                if (sabSt3R1.SelectedIndex == 0) sign = 1; //1=On
-                else sign = 0; //0=Off
+                //stato
+                if (sabSt3R1.SelectedIndex == 0) stato = 1; //1=On
+                else stato = 0; //0=Off
                 //Tempo di attesa
-                if (sabRif3R1.SelectedIndex <= 0) { minuti = (Int16)(sabH3R1.Value * 60 + sabM3R1.Value); attesa = 0; }
-                else if (sabRif3R1.SelectedIndex == 1) { minuti = (Int16)(-(sabH3R1.Value * 60 + sabM3R1.Value)); attesa = 1; }
-                else if (sabRif3R1.SelectedIndex == 2) { minuti = (Int16)(sabH3R1.Value * 60 + sabM3R1.Value); attesa = 1; }
-                else if (sabRif3R1.SelectedIndex == 3) { minuti = (Int16)(-(sabH3R1.Value * 60 + sabM3R1.Value)); attesa = 2; }
-                else if (sabRif3R1.SelectedIndex == 4) { minuti = (Int16)(sabH3R1.Value * 60 + sabM3R1.Value); attesa = 2; }
+                if (sabRif3R1.SelectedIndex <= 0) { minuti = (Int16)(sabH3R1.Value * 60 + sabM3R1.Value); riferimento = 0; }
+                else if (sabRif3R1.SelectedIndex == 1) { minuti = (Int16)(-(sabH3R1.Value * 60 + sabM3R1.Value)); riferimento = 1; }
+                else if (sabRif3R1.SelectedIndex == 2) { minuti = (Int16)(sabH3R1.Value * 60 + sabM3R1.Value); riferimento = 1; }
+                else if (sabRif3R1.SelectedIndex == 3) { minuti = (Int16)(-(sabH3R1.Value * 60 + sabM3R1.Value)); riferimento = 2; }
+                else if (sabRif3R1.SelectedIndex == 4) { minuti = (Int16)(sabH3R1.Value * 60 + sabM3R1.Value); riferimento = 2; }
                 //State shift
-                bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
+                bitset = (stato << STATE_SHIFT) | (riferimento << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // Characters 104 to 107 of schedule.
                 schedule += bitset.ToString("X4");
             }
@@ -559,17 +559,17 @@ namespace JalviRio
             // Fourth sab slot, the last of all 28.
             if (sab4R1en.Checked)
             {
-                //sign
-                if (sabSt4R1.SelectedIndex == 0) sign = 1; //1=On
-                else sign = 0; //0=Off
+                //stato
+                if (sabSt4R1.SelectedIndex == 0) stato = 1; //1=On
+                else stato = 0; //0=Off
                 //Tempo di attesa
-                if (sabRif4R1.SelectedIndex <= 0) { minuti = (Int16)(sabH4R1.Value * 60 + sabM4R1.Value); attesa = 0; }
-                else if (sabRif4R1.SelectedIndex == 1) { minuti = (Int16)(-(sabH4R1.Value * 60 + sabM4R1.Value)); attesa = 1; }
-                else if (sabRif4R1.SelectedIndex == 2) { minuti = (Int16)(sabH4R1.Value * 60 + sabM4R1.Value); attesa = 1; }
-                else if (sabRif4R1.SelectedIndex == 3) { minuti = (Int16)(-(sabH4R1.Value * 60 + sabM4R1.Value)); attesa = 2; }
-                else if (sabRif4R1.SelectedIndex == 4) { minuti = (Int16)(sabH4R1.Value * 60 + sabM4R1.Value); attesa = 2; }
+                if (sabRif4R1.SelectedIndex <= 0) { minuti = (Int16)(sabH4R1.Value * 60 + sabM4R1.Value); riferimento = 0; }
+                else if (sabRif4R1.SelectedIndex == 1) { minuti = (Int16)(-(sabH4R1.Value * 60 + sabM4R1.Value)); riferimento = 1; }
+                else if (sabRif4R1.SelectedIndex == 2) { minuti = (Int16)(sabH4R1.Value * 60 + sabM4R1.Value); riferimento = 1; }
+                else if (sabRif4R1.SelectedIndex == 3) { minuti = (Int16)(-(sabH4R1.Value * 60 + sabM4R1.Value)); riferimento = 2; }
+                else if (sabRif4R1.SelectedIndex == 4) { minuti = (Int16)(sabH4R1.Value * 60 + sabM4R1.Value); riferimento = 2; }
                 //State shift
-                bitset = (sign << STATE_SHIFT) | (attesa << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
+                bitset = (stato << STATE_SHIFT) | (riferimento << REFERENCE_SHIFT) | (minuti & MINUTE_MASK);
                 // Characters 108 to 111, the final word. After this step the method returns with
                 // schedule holding the whole timetable; the method itself neither validates nor
                 // sends it.

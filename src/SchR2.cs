@@ -41,7 +41,7 @@ namespace JalviRio
                 {
                     rcv[j] = buffer[j];
                 }
-                return encoding.GetString(rcv); ;
+                return encoding.GetString(rcv);
             }
             catch (TimeoutException)
             {
@@ -79,7 +79,7 @@ namespace JalviRio
                     if (resp.Contains("ready") || resp == "Timeout error")
                         break;
                 }
-            };
+            }
         }
     
      }

@@ -42,7 +42,7 @@ namespace JalviRio
                 {
                     rcv[j] = buffer[j];
                 }
-                return encoding.GetString(rcv); ;
+                return encoding.GetString(rcv);
             }
             catch (TimeoutException)
             {
@@ -80,7 +80,7 @@ namespace JalviRio
                     if (resp.Contains("ready") || resp == "Timeout error")
                         break;
                 }
-            };
+            }
         }
 
         //decodes the 28 words of schedule (7 days from Sunday, 4 timers a day) into the controls
